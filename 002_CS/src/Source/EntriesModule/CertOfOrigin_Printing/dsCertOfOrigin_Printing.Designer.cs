@@ -13,6 +13,663 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         ///</summary>
         public partial class BL_HEADERDataTable : DataTable, global::System.Collections.IEnumerable {
             
+            private DataColumn columnBOOKING_NO;
+            
+            private DataColumn columnREF_NO;
+            
+            private DataColumn columnOPEN_DATE;
+            
+            private DataColumn columnAPPROVE_DATE;
+            
+            private DataColumn columnISSUER;
+            
+            private DataColumn columnIMPORTER;
+            
+            private DataColumn columnN_PARTY;
+            
+            private DataColumn columnTRANSPORT_MODE;
+            
+            private DataColumn columnAWB_NO;
+            
+            private DataColumn columnVESSEL_ID;
+            
+            private DataColumn columnFLIGHT_NO;
+            
+            private DataColumn columnETD;
+            
+            private DataColumn columnLINER_BOOK_NO;
+            
+            private DataColumn columnDISC_PORT;
+            
+            private DataColumn columnLOAD_PORT;
+            
+            private DataColumn columnFINAL_DEST;
+            
+            private DataColumn columnINVOICE_NO_DATE;
+            
+            private DataColumn columnSHIPPING_MARK;
+            
+            private DataColumn columnL_NAME;
+            
+            private DataColumn columnL_ADDRESS1;
+            
+            private DataColumn columnL_ADDRESS2;
+            
+            private DataColumn columnL_ADDRESS3;
+            
+            private DataColumn columnO_NAME;
+            
+            private DataColumn columnO_ADDRESS1;
+            
+            private DataColumn columnO_ADDRESS2;
+            
+            private DataColumn columnO_ADDRESS3;
+            
+            private DataColumn columnP_NAME;
+            
+            private DataColumn columnP_ADDRESS1;
+            
+            private DataColumn columnP_ADDRESS2;
+            
+            private DataColumn columnP_ADDRESS3;
+            
+            private DataColumn columnVessel_Desc;
+            
+            private DataColumn columnLoad_Desc;
+            
+            private DataColumn columnDisc_Desc;
+            
+            private DataColumn columnFina_Desc;
+            
+            private DataColumn columnJOB_NO;
+            
+            private DataColumn columnBRANCH;
+            
+            private DataColumn columnTRX_TYPE;
+            
+            private DataColumn columnINVOICE_NO;
+            
+            private DataColumn columnINVOICE_DATE;
+            
+            private DataColumn columnGOOD_DESC1;
+            
+            private DataColumn columnGOOD_DESC2;
+            
+            private DataColumn columnGROSS_WEIGHT;
+            
+            private DataColumn columnGROSS_UNIT;
+            
+            private DataColumn columnMEASUREMENT;
+            
+            private DataColumn columnMEASUREMENT_UNIT;
+            
+            private DataColumn columnORIGIN;
+            
+            private DataColumn columnORIGIN_DESC;
+            
+            private DataColumn columnItem_No;
+            
+            private DataColumn columnImport_Country;
+            
+            private DataColumn columnAuth_Name;
+            
+            private DataColumn columnAuth_Place;
+            
+            private DataColumn columnAuth_Date;
+            
+            private DataColumn columnOrigin_Criterion;
+            
+            private DataColumn columnReceipt_Place;
+            
+            private DataColumn columnFreight_Payable;
+            
+            private DataColumn columnNo_Original_BL;
+            
+            private DataColumn columnVessel_ID2;
+            
+            private DataColumn columnVessel_Name2;
+            
+            private DataColumn columnNo_of_CT;
+            
+            private DataColumn columnFreight_Charges;
+            
+            private DataColumn columnIssued_Country;
+            
+            private DataColumn columnIssued_Date;
+            
+            private DataColumn columnD_Name;
+            
+            private DataColumn columnD_Address1;
+            
+            private DataColumn columnD_Address2;
+            
+            private DataColumn columnD_Address3;
+            
+            private DataColumn columnArrival_Date;
+            
+            private DataColumn columnSCN_No;
+            
+            private DataColumn columnVOYAGE_NO;
+            
+            private DataColumn columnCONTAINER_NO;
+            
+            private DataColumn columnPACK_QTY;
+            
+            private DataColumn columnPACK_CODE;
+            
+            private DataColumn columnPACK_DESC;
+            
+            private DataColumn columnVEHICLE_DETAILS;
+            
+            private DataColumn columnITEM_NO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BL_HEADERDataTable() {
+                this.TableName = "BL_HEADER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BL_HEADERDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn BOOKING_NOColumn {
+                get {
+                    return this.columnBOOKING_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn REF_NOColumn {
+                get {
+                    return this.columnREF_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn OPEN_DATEColumn {
+                get {
+                    return this.columnOPEN_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn APPROVE_DATEColumn {
+                get {
+                    return this.columnAPPROVE_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ISSUERColumn {
+                get {
+                    return this.columnISSUER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IMPORTERColumn {
+                get {
+                    return this.columnIMPORTER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn N_PARTYColumn {
+                get {
+                    return this.columnN_PARTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn TRANSPORT_MODEColumn {
+                get {
+                    return this.columnTRANSPORT_MODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AWB_NOColumn {
+                get {
+                    return this.columnAWB_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn VESSEL_IDColumn {
+                get {
+                    return this.columnVESSEL_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FLIGHT_NOColumn {
+                get {
+                    return this.columnFLIGHT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ETDColumn {
+                get {
+                    return this.columnETD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn LINER_BOOK_NOColumn {
+                get {
+                    return this.columnLINER_BOOK_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn DISC_PORTColumn {
+                get {
+                    return this.columnDISC_PORT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn LOAD_PORTColumn {
+                get {
+                    return this.columnLOAD_PORT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FINAL_DESTColumn {
+                get {
+                    return this.columnFINAL_DEST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INVOICE_NO_DATEColumn {
+                get {
+                    return this.columnINVOICE_NO_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn SHIPPING_MARKColumn {
+                get {
+                    return this.columnSHIPPING_MARK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn L_NAMEColumn {
+                get {
+                    return this.columnL_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn L_ADDRESS1Column {
+                get {
+                    return this.columnL_ADDRESS1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn L_ADDRESS2Column {
+                get {
+                    return this.columnL_ADDRESS2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn L_ADDRESS3Column {
+                get {
+                    return this.columnL_ADDRESS3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn O_NAMEColumn {
+                get {
+                    return this.columnO_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn O_ADDRESS1Column {
+                get {
+                    return this.columnO_ADDRESS1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn O_ADDRESS2Column {
+                get {
+                    return this.columnO_ADDRESS2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn O_ADDRESS3Column {
+                get {
+                    return this.columnO_ADDRESS3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn P_NAMEColumn {
+                get {
+                    return this.columnP_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn P_ADDRESS1Column {
+                get {
+                    return this.columnP_ADDRESS1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn P_ADDRESS2Column {
+                get {
+                    return this.columnP_ADDRESS2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn P_ADDRESS3Column {
+                get {
+                    return this.columnP_ADDRESS3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Vessel_DescColumn {
+                get {
+                    return this.columnVessel_Desc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Load_DescColumn {
+                get {
+                    return this.columnLoad_Desc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Disc_DescColumn {
+                get {
+                    return this.columnDisc_Desc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Fina_DescColumn {
+                get {
+                    return this.columnFina_Desc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn JOB_NOColumn {
+                get {
+                    return this.columnJOB_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn BRANCHColumn {
+                get {
+                    return this.columnBRANCH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn TRX_TYPEColumn {
+                get {
+                    return this.columnTRX_TYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INVOICE_NOColumn {
+                get {
+                    return this.columnINVOICE_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INVOICE_DATEColumn {
+                get {
+                    return this.columnINVOICE_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GOOD_DESC1Column {
+                get {
+                    return this.columnGOOD_DESC1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GOOD_DESC2Column {
+                get {
+                    return this.columnGOOD_DESC2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GROSS_WEIGHTColumn {
+                get {
+                    return this.columnGROSS_WEIGHT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GROSS_UNITColumn {
+                get {
+                    return this.columnGROSS_UNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn MEASUREMENTColumn {
+                get {
+                    return this.columnMEASUREMENT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn MEASUREMENT_UNITColumn {
+                get {
+                    return this.columnMEASUREMENT_UNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ORIGINColumn {
+                get {
+                    return this.columnORIGIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ORIGIN_DESCColumn {
+                get {
+                    return this.columnORIGIN_DESC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Item_NoColumn {
+                get {
+                    return this.columnItem_No;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Import_CountryColumn {
+                get {
+                    return this.columnImport_Country;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Auth_NameColumn {
+                get {
+                    return this.columnAuth_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Auth_PlaceColumn {
+                get {
+                    return this.columnAuth_Place;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Auth_DateColumn {
+                get {
+                    return this.columnAuth_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Origin_CriterionColumn {
+                get {
+                    return this.columnOrigin_Criterion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Receipt_PlaceColumn {
+                get {
+                    return this.columnReceipt_Place;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Freight_PayableColumn {
+                get {
+                    return this.columnFreight_Payable;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn No_Original_BLColumn {
+                get {
+                    return this.columnNo_Original_BL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Vessel_ID2Column {
+                get {
+                    return this.columnVessel_ID2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Vessel_Name2Column {
+                get {
+                    return this.columnVessel_Name2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn No_of_CTColumn {
+                get {
+                    return this.columnNo_of_CT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Freight_ChargesColumn {
+                get {
+                    return this.columnFreight_Charges;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Issued_CountryColumn {
+                get {
+                    return this.columnIssued_Country;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Issued_DateColumn {
+                get {
+                    return this.columnIssued_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn D_NameColumn {
+                get {
+                    return this.columnD_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn D_Address1Column {
+                get {
+                    return this.columnD_Address1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn D_Address2Column {
+                get {
+                    return this.columnD_Address2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn D_Address3Column {
+                get {
+                    return this.columnD_Address3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn Arrival_DateColumn {
+                get {
+                    return this.columnArrival_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn SCN_NoColumn {
+                get {
+                    return this.columnSCN_No;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn VOYAGE_NOColumn {
+                get {
+                    return this.columnVOYAGE_NO;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataColumn CONTAINER_NOColumn {
                 get {

@@ -4,23 +4,276 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsCertOfOrigin_Printing")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsCertOfOrigin_Printing : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BL_HEADERRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetITEM_NONull() {
                 this[this.tableBL_HEADER.ITEM_NOColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BL_ITEMSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnBOOKING_NO;
+            
+            private global::System.Data.DataColumn columnLINE_NO;
+            
+            private global::System.Data.DataColumn columnPACKAGE_TYPE;
+            
+            private global::System.Data.DataColumn columnPACKAGE_NO;
+            
+            private global::System.Data.DataColumn columnDESCRIPTION;
+            
+            private global::System.Data.DataColumn columnGROSS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnGROSS_UNIT;
+            
+            private global::System.Data.DataColumn columnMEASUREMENT;
+            
+            private global::System.Data.DataColumn columnMEASUREMENT_UNIT;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BL_ITEMSDataTable() {
+                this.TableName = "BL_ITEMS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BL_ITEMSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BOOKING_NOColumn {
+                get {
+                    return this.columnBOOKING_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LINE_NOColumn {
+                get {
+                    return this.columnLINE_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACKAGE_TYPEColumn {
+                get {
+                    return this.columnPACKAGE_TYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACKAGE_NOColumn {
+                get {
+                    return this.columnPACKAGE_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCRIPTIONColumn {
+                get {
+                    return this.columnDESCRIPTION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GROSS_WEIGHTColumn {
+                get {
+                    return this.columnGROSS_WEIGHT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GROSS_UNITColumn {
+                get {
+                    return this.columnGROSS_UNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASUREMENTColumn {
+                get {
+                    return this.columnMEASUREMENT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASUREMENT_UNITColumn {
+                get {
+                    return this.columnMEASUREMENT_UNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BL_ITEMSRow this[int index] {
+                get {
+                    return ((BL_ITEMSRow)(this.Rows[index]));
+                }
+            }
+            
+            public event BL_ITEMSRowChangeEventHandler BL_ITEMSRowChanging;
+            
+            public event BL_ITEMSRowChangeEventHandler BL_ITEMSRowChanged;
+            
+            public event BL_ITEMSRowChangeEventHandler BL_ITEMSRowDeleting;
+            
+            public event BL_ITEMSRowChangeEventHandler BL_ITEMSRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddBL_ITEMSRow(BL_ITEMSRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BL_ITEMSRow AddBL_ITEMSRow(string BOOKING_NO, int LINE_NO, string PACKAGE_TYPE, string PACKAGE_NO, string DESCRIPTION, decimal GROSS_WEIGHT, string GROSS_UNIT, decimal MEASUREMENT, string MEASUREMENT_UNIT) {
+                BL_ITEMSRow rowBL_ITEMSRow = ((BL_ITEMSRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        BOOKING_NO,
+                        LINE_NO,
+                        PACKAGE_TYPE,
+                        PACKAGE_NO,
+                        DESCRIPTION,
+                        GROSS_WEIGHT,
+                        GROSS_UNIT,
+                        MEASUREMENT,
+                        MEASUREMENT_UNIT};
+                rowBL_ITEMSRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBL_ITEMSRow);
+                return rowBL_ITEMSRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                BL_ITEMSDataTable cln = ((BL_ITEMSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new BL_ITEMSDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBOOKING_NO = base.Columns["BOOKING_NO"];
+                this.columnLINE_NO = base.Columns["LINE_NO"];
+                this.columnPACKAGE_TYPE = base.Columns["PACKAGE_TYPE"];
+                this.columnPACKAGE_NO = base.Columns["PACKAGE_NO"];
+                this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
+                this.columnGROSS_WEIGHT = base.Columns["GROSS_WEIGHT"];
+                this.columnGROSS_UNIT = base.Columns["GROSS_UNIT"];
+                this.columnMEASUREMENT = base.Columns["MEASUREMENT"];
+                this.columnMEASUREMENT_UNIT = base.Columns["MEASUREMENT_UNIT"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBOOKING_NO = new global::System.Data.DataColumn("BOOKING_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBOOKING_NO);
+                this.columnLINE_NO = new global::System.Data.DataColumn("LINE_NO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLINE_NO);
+                this.columnPACKAGE_TYPE = new global::System.Data.DataColumn("PACKAGE_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPACKAGE_TYPE);
+                this.columnPACKAGE_NO = new global::System.Data.DataColumn("PACKAGE_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPACKAGE_NO);
+                this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIPTION);
+                this.columnGROSS_WEIGHT = new global::System.Data.DataColumn("GROSS_WEIGHT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGROSS_WEIGHT);
+                this.columnGROSS_UNIT = new global::System.Data.DataColumn("GROSS_UNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGROSS_UNIT);
+                this.columnMEASUREMENT = new global::System.Data.DataColumn("MEASUREMENT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMEASUREMENT);
+                this.columnMEASUREMENT_UNIT = new global::System.Data.DataColumn("MEASUREMENT_UNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMEASUREMENT_UNIT);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BL_ITEMSRow NewBL_ITEMSRow() {
+                return ((BL_ITEMSRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BL_ITEMSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BL_ITEMSRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BL_ITEMSRowChanged != null)) {
+                    this.BL_ITEMSRowChanged(this, new BL_ITEMSRowChangeEvent(((BL_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.BL_ITEMSRowChanging != null)) {
+                    this.BL_ITEMSRowChanging(this, new BL_ITEMSRowChangeEvent(((BL_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BL_ITEMSRowDeleted != null)) {
+                    this.BL_ITEMSRowDeleted(this, new BL_ITEMSRowChangeEvent(((BL_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.BL_ITEMSRowDeleting != null)) {
+                    this.BL_ITEMSRowDeleting(this, new BL_ITEMSRowChangeEvent(((BL_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveBL_ITEMSRow(BL_ITEMSRow row) {
+                this.Rows.Remove(row);
             }
         }
         

@@ -130,7 +130,7 @@ namespace SolvoRio.Manifest_System
                     GetUserAccountData(_drc[0]);
                     SaveToInputFields();
                     this.gridView1.FocusedRowHandle = rowIndex;
-                    DeleteRecord(this.UserAccountField.LoginID.Trim());
+                    DeleteRecord(UserAccountField.LoginID.Trim());
                     InitInputFields();
                 }
                 else

@@ -9,6 +9,342 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class MANIFESTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnJOB_NO;
+            
+            private global::System.Data.DataColumn columnBL_NO;
+            
+            private global::System.Data.DataColumn columnLOADPORTCODE;
+            
+            private global::System.Data.DataColumn columnLOADPORTDESC;
+            
+            private global::System.Data.DataColumn columnCONSIGNNAME;
+            
+            private global::System.Data.DataColumn columnCONSIGNADD1;
+            
+            private global::System.Data.DataColumn columnCONSIGNADD2;
+            
+            private global::System.Data.DataColumn columnCONSIGNADD3;
+            
+            private global::System.Data.DataColumn columnSHIPRNAME;
+            
+            private global::System.Data.DataColumn columnSHIPRADD1;
+            
+            private global::System.Data.DataColumn columnSHIPRADD2;
+            
+            private global::System.Data.DataColumn columnSHIPRADD3;
+            
+            private global::System.Data.DataColumn columnPACK_QTY;
+            
+            private global::System.Data.DataColumn columnPACK_CODE;
+            
+            private global::System.Data.DataColumn columnPACK_DESC;
+            
+            private global::System.Data.DataColumn columnSHIPNGMARKS;
+            
+            private global::System.Data.DataColumn columnSHIPNGDESC;
+            
+            private global::System.Data.DataColumn columnGROSS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnMEASUREMENT;
+            
+            private global::System.Data.DataColumn columnNOTFY_PARTYNAME;
+            
+            private global::System.Data.DataColumn columnNOTFY_PRTYADD1;
+            
+            private global::System.Data.DataColumn columnNOTFY_PRTYADD2;
+            
+            private global::System.Data.DataColumn columnNOTFY_PRTYADD3;
+            
+            private global::System.Data.DataColumn columnFREIGHT_CHGR;
+            
+            private global::System.Data.DataColumn columnVESSEL_NAME;
+            
+            private global::System.Data.DataColumn columnSA_NAME;
+            
+            private global::System.Data.DataColumn columnDEPART_DATE;
+            
+            private global::System.Data.DataColumn columnNATIONALTY;
+            
+            private global::System.Data.DataColumn columnDISCHARGE_PORT;
+            
+            private global::System.Data.DataColumn columnDEPART_PORT;
+            
+            private global::System.Data.DataColumn columnCUSTOM_NO;
+            
+            private global::System.Data.DataColumn columnSA_ADD1;
+            
+            private global::System.Data.DataColumn columnSA_ADD2;
+            
+            private global::System.Data.DataColumn columnSA_ADD3;
+            
+            private global::System.Data.DataColumn columnDISCHARGE_PORT_DESC;
+            
+            private global::System.Data.DataColumn columnDEPART_PORT_DESC;
+            
+            private global::System.Data.DataColumn columnVOYAGE_NO;
+            
+            private global::System.Data.DataColumn columnVESSEL_ID;
+            
+            private global::System.Data.DataColumn columnCONTAINER_NO;
+            
+            private global::System.Data.DataColumn columnBRANCH_NAME;
+            
+            private global::System.Data.DataColumn columnSCN_NO;
+            
+            private global::System.Data.DataColumn columnVEHICLE_DETAILS;
+            
+            private global::System.Data.DataColumn columnITEM_NO;
+            
+            private global::System.Data.DataColumn columnSUMMARY;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MANIFESTDataTable() {
+                this.TableName = "MANIFEST";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MANIFESTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JOB_NOColumn {
+                get {
+                    return this.columnJOB_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BL_NOColumn {
+                get {
+                    return this.columnBL_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOADPORTCODEColumn {
+                get {
+                    return this.columnLOADPORTCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOADPORTDESCColumn {
+                get {
+                    return this.columnLOADPORTDESC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONSIGNNAMEColumn {
+                get {
+                    return this.columnCONSIGNNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONSIGNADD1Column {
+                get {
+                    return this.columnCONSIGNADD1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONSIGNADD2Column {
+                get {
+                    return this.columnCONSIGNADD2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONSIGNADD3Column {
+                get {
+                    return this.columnCONSIGNADD3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPRNAMEColumn {
+                get {
+                    return this.columnSHIPRNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPRADD1Column {
+                get {
+                    return this.columnSHIPRADD1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPRADD2Column {
+                get {
+                    return this.columnSHIPRADD2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPRADD3Column {
+                get {
+                    return this.columnSHIPRADD3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACK_QTYColumn {
+                get {
+                    return this.columnPACK_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACK_CODEColumn {
+                get {
+                    return this.columnPACK_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACK_DESCColumn {
+                get {
+                    return this.columnPACK_DESC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPNGMARKSColumn {
+                get {
+                    return this.columnSHIPNGMARKS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHIPNGDESCColumn {
+                get {
+                    return this.columnSHIPNGDESC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GROSS_WEIGHTColumn {
+                get {
+                    return this.columnGROSS_WEIGHT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASUREMENTColumn {
+                get {
+                    return this.columnMEASUREMENT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTFY_PARTYNAMEColumn {
+                get {
+                    return this.columnNOTFY_PARTYNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTFY_PRTYADD1Column {
+                get {
+                    return this.columnNOTFY_PRTYADD1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTFY_PRTYADD2Column {
+                get {
+                    return this.columnNOTFY_PRTYADD2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTFY_PRTYADD3Column {
+                get {
+                    return this.columnNOTFY_PRTYADD3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREIGHT_CHGRColumn {
+                get {
+                    return this.columnFREIGHT_CHGR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VESSEL_NAMEColumn {
+                get {
+                    return this.columnVESSEL_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SA_NAMEColumn {
+                get {
+                    return this.columnSA_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DEPART_DATEColumn {
+                get {
+                    return this.columnDEPART_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NATIONALTYColumn {
+                get {
+                    return this.columnNATIONALTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DISCHARGE_PORTColumn {
+                get {
+                    return this.columnDISCHARGE_PORT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DEPART_PORTColumn {
+                get {
+                    return this.columnDEPART_PORT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CUSTOM_NOColumn {
+                get {
+                    return this.columnCUSTOM_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SA_ADD1Column {
+                get {
+                    return this.columnSA_ADD1;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SA_ADD2Column {
                 get {
@@ -449,10 +785,7 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BL_HEADERRow : global::System.Data.DataRow {
-            
-            private BL_HEADERDataTable tableBL_HEADER;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal BL_HEADERRow(global::System.Data.DataRowBuilder rb) : 

@@ -1,0 +1,6 @@
+namespace SolvoRio.Manifest_System.System_Setting
+{
+    public class Printer_ParaSetting : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

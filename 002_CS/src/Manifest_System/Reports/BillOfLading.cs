@@ -1,0 +1,6 @@
+namespace SolvoRio.Manifest_System.Reports
+{
+    public class BillOfLading : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SolvoRio.Manifest_System.Reports
+{
+    public class ISD_Printing : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SolvoRio.StdLib.MasterTables
+{
+    public class frmConfCons : frmStd3Column
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using SolvoRio.StdLib.AccessRight;
+
+namespace SolvoRio.StdLib.MasterTables
+{
+    public class frmCustomStation2 : frmStd2Column
+    {
+        public AccessRights accessRight = new AccessRights();
+    }
+}

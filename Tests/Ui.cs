@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using SolvoRio.Manifest_System;
+
+namespace Tests
+{
+    // Runs each test on one UI thread, as the program runs, and drives the program as a user does:
+    // ribbon clicks, controls found by name, and message boxes answered by pressing their buttons.
+    public static class Ui
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly Queue<string> answers = new Queue<string>();
+        // the texts of the message boxes shown since the test began
+        public static readonly List<string> Messages = new List<string>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += delegate { AnswerMessageBox(); };
+                timer.Start();
+                foreach (Action action in work.GetConsumingEnumerable()) action();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        public static void Run(Action test)
+        {
+            Exception error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                answers.Clear();
+                Messages.Clear();
+                try { test(); }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
+                    done.Set();
+                }
+            });
+            done.Wait();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        // the buttons to press on the next message boxes, in order; an unexpected box gets its first button
+        public static void Answer(params string[] buttons)
+        {
+            foreach (string button in buttons) answers.Enqueue(button);
+        }
+
+        static void AnswerMessageBox()
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+            if (box == null) return;
+            Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            string answer = answers.Count > 0 ? answers.Dequeue() : null;
+            box.Controls.OfType<Button>().First(b => answer == null || b.Text == answer).PerformClick();
+        }
+
+        // MainForm as Program.Main shows it
+        public static MainForm Start()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        // clicks the ribbon item of that name and returns the MDI child it opened
+        public static Form Open(MainForm main, string itemName)
+        {
+            main.Ribbon.Items.Cast<BarItem>().First(i => i.Name == itemName).PerformClick();
+            Application.DoEvents();
+            return main.ActiveMdiChild;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control parent, string buttonName)
+        {
+            Find<Button>(parent, buttonName).PerformClick();
+            Application.DoEvents();
+        }
+
+        // a user's left click on a grid cell (the tick column is column 0)
+        public static void ClickCell(Control form, string gridName, int row, int column = 0)
+        {
+            DataGridView view = (DataGridView)Find<Control>(form, gridName).Controls[0];
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view,
+                new object[] { new DataGridViewCellMouseEventArgs(column, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            Application.DoEvents();
+        }
+    }
+}

@@ -1,0 +1,1 @@
+-- MANIFEST_CD (SystemDB): manifest data
