@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# ./run.sh test  : builds the program and runs its tests
+# ./run.sh test [xunit options, e.g. -class Tests.UserAccountTests] : builds the program and runs its tests
 # ./run.sh start : builds and starts the program (under Xvfb when there is no display)
 # Both install what is missing (Mono, Xvfb, PostgreSQL), start PostgreSQL with the program's schema and the
 # SQL Server stand-in (stubs/SqlServer) on this machine, and stop them when they end.
@@ -49,7 +49,7 @@ display() { export LANG=en_GB.UTF-8; if [ -n "${DISPLAY:-}" ]; then "$@"; else x
 case "$mode" in
   test)
     runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
-    display mono "$runner" Tests/bin/Debug/net48/Tests.dll -parallel none ;;
+    display mono "$runner" Tests/bin/Debug/net48/Tests.dll -parallel none "${@:2}" ;;
   start)
     display mono bin/Debug/net48/ManifestSystem.exe ;;
 esac
