@@ -637,7 +637,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
             cmd.Parameters.Add(new SqlParameter("@USER_ID", SqlDbType.NVarChar, 10, "USER_ID"));
             cmd.Parameters.Add(new SqlParameter("@CREATED_DATE", SqlDbType.DateTime, 20, "CREATED_DATE"));
             cmd.Parameters.Add(new SqlParameter("@UPDATED_DATE", SqlDbType.DateTime, 20, "UPDATED_DATE"));
-            cmd.Parameters.Add(new SqlParameter("@OriginalBranch", SqlDbType.NVarChar, 5, "BRANCH"));
+            cmd.Parameters.Add(new SqlParameter("@OriginalBRANCH", SqlDbType.NVarChar, 5, "BRANCH"));
             cmd.Parameters.Add(new SqlParameter("@OriginalJOB_NO", SqlDbType.NVarChar, 20, "JOB_NO"));
         }
 
