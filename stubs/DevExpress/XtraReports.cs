@@ -87,6 +87,13 @@ namespace DevExpress.XtraReports.UI
     public class ReportFooterBand : Band { }
     public class PageFooterBand : Band { }
 
+    // The preview window that ShowPreview opens, holding the report whose pages it shows.
+    public class PrintPreviewFormEx : Form
+    {
+        public PrintPreviewFormEx(XtraReport report) { Report = report; }
+        public XtraReport Report { get; }
+    }
+
     public class XtraReport : Component, ISupportInitialize
     {
         // Lays the report out page by page.
@@ -219,7 +226,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 pages.Add(page);
             }
-            var form = new Form { Text = "Preview", Size = new Size(900, 720), StartPosition = FormStartPosition.CenterScreen };
+            var form = new PrintPreviewFormEx(this) { Text = "Preview", Size = new Size(900, 720), StartPosition = FormStartPosition.CenterScreen };
             var list = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
             foreach (Bitmap page in pages) list.Controls.Add(new PictureBox { Image = page, Size = page.Size, Margin = new Padding(12) });
             var bar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };

@@ -1,6 +1,11 @@
 namespace SolvoRio.Manifest_System.Reports
 {
-    public class BillOfLading : DevExpress.XtraReports.UI.XtraReport
+    // Bill of Lading: one page per BL of the typed dataset's BL_HEADER table.
+    public partial class BillOfLading : DevExpress.XtraReports.UI.XtraReport
     {
+        public BillOfLading()
+        {
+            InitializeComponent();
+        }
     }
 }

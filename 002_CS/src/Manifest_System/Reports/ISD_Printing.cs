@@ -1,6 +1,11 @@
 namespace SolvoRio.Manifest_System.Reports
 {
-    public class ISD_Printing : DevExpress.XtraReports.UI.XtraReport
+    // Integrated Shipping Document: one page per BL of the typed dataset's BL_HEADER table.
+    public partial class ISD_Printing : DevExpress.XtraReports.UI.XtraReport
     {
+        public ISD_Printing()
+        {
+            InitializeComponent();
+        }
     }
 }

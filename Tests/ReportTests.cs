@@ -1,0 +1,134 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using SolvoRio.Library.DBComponents;
+using Xunit;
+
+namespace Tests
+{
+    public class ReportTests
+    {
+        static bool seeded;
+
+        static void Execute(string connection, string sql)
+        {
+            DBMethods db = new DBMethods();
+            db.OpenDBConnection(connection);
+            new System.Data.SqlClient.SqlCommand(sql, db.MSSQLConnection).ExecuteNonQuery();
+            db.MSSQLConnection.Close();
+        }
+
+        // three BLs of one voyage, with the reference rows that name their traders, ports, vessel, origin and package
+        static void Seed()
+        {
+            if (seeded) return;
+            seeded = true;
+            Execute("TableDB",
+                "INSERT INTO PORT (CODE, DESCRIPTION) VALUES ('RPLOA', 'PORT KLANG'), ('RPDIS', 'SINGAPORE'), ('RPDST', 'JAKARTA');" +
+                "INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('R1', 'MALAYSIA'), ('R2', 'CHINA');" +
+                "INSERT INTO Package (CODE, DESCRIPTION) VALUES ('R1', 'CARTONS');" +
+                "INSERT INTO VESSEL_ID (VSL_ID, VSL_DESC, NATIONALITY) VALUES ('RPTVSL', 'MV REPORT STAR', 'R1');" +
+                "INSERT INTO TRADER (TRADER, NAME, ADD_1, CATEGORY) VALUES ('RPTSHIP', 'SHIPPER SDN BHD', '1 SHIPPER ROAD', '1')," +
+                " ('RPTCONS', 'CONSIGNEE PTE LTD', '2 CONSIGNEE ROAD', '1'), ('RPTNOTI', 'NOTIFY CO', '3 NOTIFY ROAD', '1')," +
+                " ('RPTAGNT', 'AGENT LINES', '4 AGENT ROAD', '3')");
+            Execute("SystemDB",
+                "INSERT INTO SCN (SCN_No, Vessel_ID, Voy_No, ETA, ATA) VALUES ('RPTSCN', 'RPTVSL', 'V042', '2026-12-01', '2026-12-02');" +
+                "INSERT INTO OCEAN_BL (JOB_NO, Ocean_BL, SCN_No, Load_Port, Discharge_Port, Dest_Port, Origin, L_CODE, O_CODE," +
+                " N_CODE, S_CODE, Item_No, ITM_MARK, ITM_DESC, ITM_GROSS, ITM_MEASURE, ITM_PACK_QTY, ITM_PACK_TYPE, Issue_Date)" +
+                " VALUES ('RPT-1', 'OBL-RPT-1', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
+                " 'RPTAGNT', 1, 'NO MARKS', 'RUBBER GLOVES', 1234.5, 2.25, 40, 'R1', '2026-12-03')," +
+                " ('RPT-2', 'OBL-RPT-2', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
+                " 'RPTAGNT', 2, 'N/M', 'LATEX', 500, 1, 7, 'R1', '2026-12-03')," +
+                " ('RPT-3', 'OBL-RPT-3', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
+                " 'RPTAGNT', 3, 'N/M', 'RUBBER', 10, 1, 1, 'R1', '2026-12-03')");
+        }
+
+        static Form OpenReport(string itemName)
+        {
+            Seed();
+            return Ui.Open(Ui.Start(), itemName);
+        }
+
+        static void Tick(Form form, string jobNo)
+        {
+            DataTable listed = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridBLListing").DataSource;
+            Ui.ClickCell(form, "gridBLListing", listed.Rows.Cast<DataRow>().ToList().FindIndex(r => r["JOB_NO"].ToString() == jobNo));
+        }
+
+        static PrintPreviewFormEx[] Previews()
+        {
+            return Application.OpenForms.OfType<PrintPreviewFormEx>().ToArray();
+        }
+
+        // the rows that reach the report shown in the preview, by their B/L number
+        static DataRow[] Shown(PrintPreviewFormEx preview, string blColumn)
+        {
+            DataSet data = (DataSet)preview.Report.DataSource;
+            return data.Tables[preview.Report.DataMember].Rows.Cast<DataRow>().OrderBy(r => r[blColumn]).ToArray();
+        }
+
+        [Theory]
+        [InlineData("barButtonItem_ManifestReport", "Manifest Document", typeof(SolvoRio.Manifest_System.Reports.Manifest),
+            "BL_NO", "SHIPRNAME", "CONSIGNNAME", "LOADPORTDESC", "VESSEL_NAME", "NATIONALTY")]
+        [InlineData("barButtonItem_BL_Print", "Bill of Lading", typeof(SolvoRio.Manifest_System.Reports.BillOfLading),
+            "AWB_NO", "O_NAME", "L_NAME", "Load_Desc", "Vessel_Desc", "ORIGIN_DESC")]
+        [InlineData("barButtonItem_ISD_Print", "Intergrated Shipping Document", typeof(SolvoRio.Manifest_System.Reports.ISD_Printing),
+            "AWB_NO", "O_NAME", "L_NAME", "Load_Desc", "Vessel_Desc", "ORIGIN_DESC")]
+        public void TickedBLsArePreviewedWithTheirVoyageAndTableCenterNames(string itemName, string caption, Type reportType,
+            string blColumn, string shipperColumn, string consigneeColumn, string loadPortColumn, string vesselColumn, string countryColumn)
+        {
+            Ui.Run(() =>
+            {
+                Form form = OpenReport(itemName);
+                Assert.Equal(caption, form.Text);
+                Tick(form, "RPT-2");
+                Tick(form, "RPT-1");
+                Ui.Click(form, "btnPreview");
+
+                PrintPreviewFormEx preview = Assert.Single(Previews());
+                Assert.IsType(reportType, preview.Report);
+                DataRow[] rows = Shown(preview, blColumn);
+                Assert.Equal(new[] { "OBL-RPT-1", "OBL-RPT-2" }, rows.Select(r => r[blColumn].ToString()));
+                DataRow row = rows[0];
+                Assert.Equal("SHIPPER SDN BHD", row[shipperColumn]);
+                Assert.Equal("CONSIGNEE PTE LTD", row[consigneeColumn]);
+                Assert.Equal("PORT KLANG", row[loadPortColumn]);
+                Assert.Equal("MV REPORT STAR", row[vesselColumn]);
+                Assert.Equal(reportType == typeof(SolvoRio.Manifest_System.Reports.Manifest) ? "MALAYSIA" : "CHINA", row[countryColumn]);
+                Assert.Equal("V042", row["VOYAGE_NO"]);
+                Assert.Equal("RPTSCN", row["SCN_No"].ToString().Trim());
+                Assert.Equal("CARTONS", row["PACK_DESC"]);
+                Assert.Equal("40", row["PACK_QTY"]);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void ReportWithNoBLTickedIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Form form = OpenReport("barButtonItem_BL_Print");
+                Ui.Click(form, "btnPreview");
+                Ui.Click(form, "btnPrint");
+                Assert.Equal(new[] { "No Record Selected", "No Record Selected" }, Ui.Messages);
+                Assert.Empty(Previews());
+            });
+        }
+
+        [Fact]
+        public void PrintingWithoutAPrinterReportsThePrinterError()
+        {
+            Ui.Run(() =>
+            {
+                Form form = OpenReport("barButtonItem_ManifestReport");
+                Tick(form, "RPT-1");
+                Ui.Click(form, "btnPrint");
+                Assert.Equal(new[] { "No printers are installed." }, Ui.Messages);
+                Assert.Empty(Previews());
+            });
+        }
+    }
+}
