@@ -619,6 +619,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         // The controls that failed the last Validate().
         public IList<Control> GetInvalidControls() => invalid.ToArray();
 
+        // Clears the error shown on the control.
+        public void RemoveControlError(Control control) { invalid.Remove(control); errors?.SetError(control, ""); }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing) errors?.Dispose();

@@ -52,6 +52,41 @@ namespace SolvoRio.StdLib.DBBaseHelper
             }
         }
 
+        // The row ticked in the listing's SELECT column; when none is ticked, says so under the caption and gives null.
+        public DataRow TickedRow(DataTable dt, string sCaption)
+        {
+            DataRow[] drc = dt.Select("SELECT ='true'");
+            if (drc.Length > 0) return drc[0];
+            MessageBox.Show("No Record Selected", sCaption);
+            return null;
+        }
+
+        // Leaves the row the only one ticked in its listing (ticks are not changes to write).
+        public DataRow TickOnly(DataRow row)
+        {
+            foreach (DataRow other in row.Table.Select("SELECT ='true'")) if (other != row) other["SELECT"] = false;
+            row.Table.AcceptChanges();
+            return row;
+        }
+
+        // True, after saying so with the message, when the database table already holds the key's value.
+        public bool RecordExists(string sDBTableName, string sKey, string sValue, string sMessage)
+        {
+            if (!FetchRecord("SELECT COUNT(" + sKey + ") FROM " + sDBTableName + " WHERE " + sKey + " = '" + sValue.Replace("'", "''") + "'")) return false;
+            MessageBox.Show(sMessage, "Save");
+            return true;
+        }
+
+        // Deletes the row from the database table once the user confirms it.
+        public bool DeleteRecord(DataSet TableDataset, string sTableName, string sDBTableName, DataRow row, string[] sFields, string[] sKeys)
+        {
+            if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)) return false;
+            row.Delete();
+            if (!UpdateTable(TableDataset, sTableName, sDBTableName, sFields, sKeys)) return false;
+            MessageBox.Show("Delete successfully.", "Delete");
+            return true;
+        }
+
         private SqlCommand NewCommand(string sSql, DataTable dt, string[] sFields, string[] sKeys)
         {
             SqlCommand cmd = new SqlCommand(sSql, MSSQLConnection);
