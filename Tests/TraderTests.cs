@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -29,15 +28,12 @@ namespace Tests
 
         static int RowOf(Form form, string trader)
         {
-            DataTable listed = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridTraderListing").DataSource;
-            return listed.Rows.Cast<DataRow>().ToList().FindIndex(r => r["TRADER"].ToString().Trim() == trader);
+            return Ui.RowOf(form, "gridTraderListing", "TRADER", trader);
         }
 
         static string Scalar(string connection, string sql)
         {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection(connection);
-            return System.Convert.ToString(new SqlCommand(sql, db.MSSQLConnection).ExecuteScalar());
+            return System.Convert.ToString(Ui.Scalar(connection, sql));
         }
 
         static string[] Codes(DataTable table)

@@ -97,6 +97,21 @@ namespace Tests
             Application.DoEvents();
         }
 
+        // the index of the grid's listed row whose field holds the value (-1 when it is not listed)
+        public static int RowOf(Control form, string gridName, string field, string value)
+        {
+            System.Data.DataTable listed = (System.Data.DataTable)Find<DevExpress.XtraGrid.GridControl>(form, gridName).DataSource;
+            return listed.Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r[field].ToString().Trim() == value);
+        }
+
+        // the first value that the SQL reads through the connection of App.config of that name (null when no row)
+        public static object Scalar(string connection, string sql)
+        {
+            SolvoRio.Library.DBComponents.DBMethods db = new SolvoRio.Library.DBComponents.DBMethods();
+            db.OpenDBConnection(connection);
+            return new System.Data.SqlClient.SqlCommand(sql, db.MSSQLConnection).ExecuteScalar();
+        }
+
         // a user's left click on a grid cell (the tick column is column 0)
         public static void ClickCell(Control form, string gridName, int row, int column = 0)
         {
