@@ -241,6 +241,9 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public override string Text { get => editor == null ? base.Text : editor.Text; set { if (editor == null) base.Text = value; else editor.Text = value ?? ""; } }
         public virtual object EditValue { get => Text; set => Text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture); }
+        // Raised when EditValue changes (by the user or from code).
+        public event EventHandler EditValueChanged;
+        internal void RaiseEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); editor.Focus(); }
 
@@ -402,12 +405,13 @@ namespace DevExpress.XtraEditors
             public override string ToString() => Display;
         }
 
-        object value;
+        object value, raised;
 
         public LookUpEdit() : base(new RepositoryItemLookUpEdit(), new ComboBox { DrawMode = DrawMode.OwnerDrawFixed })
         {
             Combo.DrawItem += DrawRow;
-            Combo.SelectedIndexChanged += (s, e) => { if (Combo.SelectedItem is Row r) value = r.Value; };
+            Combo.SelectedIndexChanged += (s, e) => { if (Combo.SelectedItem is Row r) value = r.Value; CheckEditValue(); };
+            Combo.TextChanged += (s, e) => CheckEditValue();
             Combo.Leave += (s, e) => { Row r = Match(Combo.Text); if (r != null && Combo.SelectedItem != r) Combo.SelectedItem = r; };
         }
 
@@ -437,10 +441,20 @@ namespace DevExpress.XtraEditors
                 if (Equals(r.Value, value) || (value != null && r.Value != null && r.Value.ToString().Trim() == value.ToString().Trim()))
                 {
                     Combo.SelectedItem = r;
+                    CheckEditValue();
                     return;
                 }
             Combo.SelectedIndex = -1;
             Combo.Text = "";
+            CheckEditValue();
+        }
+
+        void CheckEditValue()
+        {
+            object now = EditValue;
+            if (Equals(now, raised)) return;
+            raised = now;
+            RaiseEditValueChanged();
         }
 
         internal override void ApplyProperties()
