@@ -1,8 +1,10 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Manifest_System.Appl_Info;
 using Xunit;
@@ -102,6 +104,23 @@ namespace Tests
                 NewBL(form, "OBLJOB2", "DUPLICATE");
                 Assert.Equal(new[] { "Job No already exists." }, Ui.Messages);
                 Assert.Equal(1, Count("JOB_NO = 'OBLJOB2' AND Ocean_BL = 'ORIGINAL'"));
+            });
+        }
+
+        [Fact]
+        public void EmptyMandatoryFieldsAreFlaggedAndNothingIsSaved()
+        {
+            Ui.Run(() =>
+            {
+                Form form = OpenManifest();
+                Ui.Click(form, "btnNew");
+                Ui.Find<TextEdit>(form, "TxtJobNo").Text = "OBLJOB3";
+                Ui.Find<TextEdit>(form, "TxtLoadPort").Text = "OBLP1";
+                Ui.Click(form, "btnSave");
+                DXValidationProvider validation = (DXValidationProvider)form.GetType()
+                    .GetField("dxValidationProvider1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(new[] { "TxtOceanBL", "TxtSCNNo", "TxtDischargePort" }, validation.GetInvalidControls().Select(c => c.Name));
+                Assert.Equal(0, Count("JOB_NO = 'OBLJOB3'"));
             });
         }
 
