@@ -48,8 +48,10 @@ for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && brea
 display() { export LANG=en_GB.UTF-8; if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }
 case "$mode" in
   test)
-    runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
-    display mono "$runner" Tests/bin/Debug/net48/Tests.dll -parallel none "${@:2}" ;;
+    runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472
+    # run from the tests' folder: Application.StartupPath is then the folder of the program's files, as when it runs
+    cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll Tests/bin/Debug/net48/
+    display mono Tests/bin/Debug/net48/xunit.console.exe Tests/bin/Debug/net48/Tests.dll -parallel none "${@:2}" ;;
   start)
     display mono bin/Debug/net48/ManifestSystem.exe ;;
 esac

@@ -52,3 +52,10 @@ CREATE TABLE OCEAN_BL (
     ITM_PACK_QTY INT,
     ITM_PACK_TYPE CHAR(2)
 );
+
+-- versions of each system released by the maker (Update_Panel tells of a newer one than the running version)
+CREATE TABLE SYSTEM_VERSION (
+    SYSTEM_ID VARCHAR(20) NOT NULL,
+    VERSION VARCHAR(20) NOT NULL,
+    PRIMARY KEY (SYSTEM_ID, VERSION)
+);

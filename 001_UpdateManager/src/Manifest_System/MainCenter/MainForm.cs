@@ -1102,7 +1102,7 @@ namespace SolvoRio.Manifest_System
             if (dlgResult == DialogResult.Yes)
             {
                 System.Diagnostics.Process start = new System.Diagnostics.Process();
-                start.StartInfo.FileName = Application.StartupPath + "\\RAUpdate_MainShell.exe";
+                start.StartInfo.FileName = System.IO.Path.Combine(Application.StartupPath, "RAUpdate_MainShell.exe");
 
                 start.StartInfo.Arguments = SolvoRio.Manifest_System.Appl_Info.Global_Info.SystemID;
 
