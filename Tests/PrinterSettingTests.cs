@@ -1,0 +1,81 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using SolvoRio.Manifest_System;
+using SolvoRio.Manifest_System.System_Setting;
+using Xunit;
+
+namespace Tests
+{
+    public class PrinterSettingTests
+    {
+        static readonly string[] Names = { "PrinterName", "MarginLeft", "MarginRight", "MarginTop", "MarginBottom" };
+        static readonly string[] Margins = { "TxtMarginLeft", "TxtMarginRight", "TxtMarginTop", "TxtMarginBottom" };
+
+        // the program's user settings (under Mono: a user.config below ~/.local/share, apart from the program's own
+        // when run from the tests); Reload reads them from that file again, as the program does when it starts
+        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(MainForm).Assembly
+            .GetType("SolvoRio.Manifest_System.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        // opens System Settings from the application menu and works in the dialog while it is shown
+        static void InDialog(MainForm main, Action<Form> work)
+        {
+            Exception error = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.OfType<Printer_ParaSetting>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                try { work(dialog); }
+                catch (Exception e) { error = e; }
+                if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            Ui.Open(main, "barButtonItem_SystemSetting");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        [Fact]
+        public void PrinterParametersAreSavedOnOKAndShownAfterARestart()
+        {
+            object[] before = Names.Select(n => Settings[n]).ToArray();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    MainForm main = Ui.Start();
+                    string printer = null;
+                    InDialog(main, dialog =>
+                    {
+                        ComboBoxEdit printers = Ui.Find<ComboBoxEdit>(dialog, "cmbPrinter");
+                        printers.SelectedIndex = printers.Properties.Items.Count - 1;
+                        printer = printers.SelectedIndex > 0 ? printers.Text : "";
+                        for (int i = 0; i < 4; i++) Ui.Find<TextEdit>(dialog, Margins[i]).Text = (11 * (i + 1)).ToString();
+                        Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "1/2";
+                        Ui.Answer("OK");
+                        Ui.Click(dialog, "btnSave");
+                        Assert.Equal(new[] { "Enter the margins in hundredths of an inch." }, Ui.Messages);
+                        Settings.Reload();
+                        Assert.Equal(before, Names.Select(n => Settings[n]).ToArray());
+                        Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "33";
+                        Ui.Click(dialog, "btnSave");
+                    });
+                    Settings.Reload();
+                    Assert.Equal(new object[] { printer, 11, 22, 33, 44 }, Names.Select(n => Settings[n]).ToArray());
+                    string[] shown = null;
+                    InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(Margins).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
+                    Assert.Equal(new[] { printer == "" ? "(Default printer)" : printer, "11", "22", "33", "44" }, shown);
+                });
+            }
+            finally
+            {
+                for (int i = 0; i < Names.Length; i++) Settings[Names[i]] = before[i];
+                Settings.Save();
+            }
+        }
+    }
+}
