@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SolvoRio.Manifest_System;
@@ -20,23 +19,9 @@ namespace Tests
         static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(MainForm).Assembly
             .GetType("SolvoRio.Manifest_System.Properties.Settings").GetProperty("Default").GetValue(null);
 
-        // opens System Settings from the application menu and works in the dialog while it is shown
-        static void InDialog(MainForm main, Action<Form> work)
+        static void InDialog(MainForm main, Action<Printer_ParaSetting> work)
         {
-            Exception error = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form dialog = Application.OpenForms.OfType<Printer_ParaSetting>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Dispose();
-                try { work(dialog); }
-                catch (Exception e) { error = e; }
-                if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
-            };
-            timer.Start();
-            Ui.Open(main, "barButtonItem_SystemSetting");
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            Ui.InDialog(() => Ui.Open(main, "barButtonItem_SystemSetting"), work);
         }
 
         [Fact]

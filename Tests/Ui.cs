@@ -86,6 +86,25 @@ namespace Tests
             return main.ActiveMdiChild;
         }
 
+        // runs open (which shows a modal dialog of type T) and works in the dialog while it is shown; closes it then
+        public static void InDialog<T>(Action open, Action<T> work) where T : Form
+        {
+            Exception error = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                try { work(dialog); }
+                catch (Exception e) { error = e; }
+                if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            open();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();

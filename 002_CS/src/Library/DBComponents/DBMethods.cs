@@ -36,17 +36,27 @@ namespace SolvoRio.Library.DBComponents
         {
             foreach (string sTable in sTableList)
             {
-                try
-                {
-                    new SqlCommand("SELECT * FROM " + sTable + " WHERE 1 = 0", MSSQLConnection).ExecuteReader().Close();
-                }
-                catch (Exception)
+                if (!TableExists(sTable))
                 {
                     MessageBox.Show("Table " + sTable + " not found in database " + MSSQLConnection.Database + ".", "Check Table");
                     return false;
                 }
             }
             return true;
+        }
+
+        // whether the table can be read on this connection, as CheckDBTable checks it, without a message
+        public bool TableExists(string sTable)
+        {
+            try
+            {
+                new SqlCommand("SELECT * FROM " + sTable + " WHERE 1 = 0", MSSQLConnection).ExecuteReader().Close();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
         public bool GetTableRecords(string sTableName, string sSql, ref DataSet TableDataset)
