@@ -118,3 +118,10 @@ CREATE TABLE BL_ITEMS (
     UPDATED_DATE DATETIME,
     PRIMARY KEY (BRANCH, JOB_NO)
 );
+
+-- versions of each system released by the maker (Update_Panel tells of a newer one than the running version)
+CREATE TABLE SYSTEM_VERSION (
+    SYSTEM_ID VARCHAR(20) NOT NULL,
+    VERSION VARCHAR(20) NOT NULL,
+    PRIMARY KEY (SYSTEM_ID, VERSION)
+);

@@ -1,0 +1,66 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using SolvoRio.Manifest_System;
+using SolvoRio.Manifest_System.System_Setting;
+using Xunit;
+
+namespace Tests
+{
+    public class PrinterSettingTests
+    {
+        static readonly string[] Names = { "PrinterName", "MarginLeft", "MarginRight", "MarginTop", "MarginBottom" };
+        static readonly string[] Margins = { "TxtMarginLeft", "TxtMarginRight", "TxtMarginTop", "TxtMarginBottom" };
+
+        // the program's user settings (under Mono: a user.config below ~/.local/share, apart from the program's own
+        // when run from the tests); Reload reads them from that file again, as the program does when it starts
+        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(MainForm).Assembly
+            .GetType("SolvoRio.Manifest_System.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        static void InDialog(MainForm main, Action<Printer_ParaSetting> work)
+        {
+            Ui.InDialog(() => Ui.Open(main, "barButtonItem_SystemSetting"), work);
+        }
+
+        [Fact]
+        public void PrinterParametersAreSavedOnOKAndShownAfterARestart()
+        {
+            object[] before = Names.Select(n => Settings[n]).ToArray();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    MainForm main = Ui.Start();
+                    string printer = null;
+                    InDialog(main, dialog =>
+                    {
+                        ComboBoxEdit printers = Ui.Find<ComboBoxEdit>(dialog, "cmbPrinter");
+                        printers.SelectedIndex = printers.Properties.Items.Count - 1;
+                        printer = printers.SelectedIndex > 0 ? printers.Text : "";
+                        for (int i = 0; i < 4; i++) Ui.Find<TextEdit>(dialog, Margins[i]).Text = (11 * (i + 1)).ToString();
+                        Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "1/2";
+                        Ui.Answer("OK");
+                        Ui.Click(dialog, "btnSave");
+                        Assert.Equal(new[] { "Enter the margins in hundredths of an inch." }, Ui.Messages);
+                        Settings.Reload();
+                        Assert.Equal(before, Names.Select(n => Settings[n]).ToArray());
+                        Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "33";
+                        Ui.Click(dialog, "btnSave");
+                    });
+                    Settings.Reload();
+                    Assert.Equal(new object[] { printer, 11, 22, 33, 44 }, Names.Select(n => Settings[n]).ToArray());
+                    string[] shown = null;
+                    InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(Margins).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
+                    Assert.Equal(new[] { printer == "" ? "(Default printer)" : printer, "11", "22", "33", "44" }, shown);
+                });
+            }
+            finally
+            {
+                for (int i = 0; i < Names.Length; i++) Settings[Names[i]] = before[i];
+                Settings.Save();
+            }
+        }
+    }
+}
