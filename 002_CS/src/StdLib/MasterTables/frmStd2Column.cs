@@ -1,8 +1,17 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using SolvoRio.StdLib.AccessRight;
 using SolvoRio.StdLib.DBBaseHelper;
 
 namespace SolvoRio.StdLib.MasterTables
 {
-    public class frmStd2Column : DevExpress.XtraEditors.XtraForm
+    // Maintains a code table: lists the rows that SetSqlText selects and adds, edits and deletes them in SetTableName.
+    // The 3-column forms and the reference tables are this form, configured (Configure) for their table.
+    public partial class frmStd2Column : DevExpress.XtraEditors.XtraForm
     {
         public SQLHelper sql = new SQLHelper();
         public string SetTableName = "";
@@ -12,5 +21,202 @@ namespace SolvoRio.StdLib.MasterTables
         public string SetLabel = "";
         public int SetCodeLength;
         public int SetDescLength;
+
+        protected string CodeField = "", DescField = "", ExtraField = "", FixedField = "", FixedValue = "";
+        protected string[] Keys;
+        // the editor of ExtraField (the combo of the third column unless a form gives its own)
+        protected BaseEdit ExtraEdit;
+        private DataSet DBDataset = new DataSet();
+        private DataRow EditRow;
+        private string FormEntryMode = "NEW";
+
+        public frmStd2Column()
+        {
+            InitializeComponent();
+            ExtraEdit = TxtDesc2;
+            ConditionValidationRule Rule = new ConditionValidationRule();
+            Rule.ConditionOperator = ConditionOperator.IsNotBlank;
+            Rule.ErrorText = "Enter Mandatory .. Please enter a value";
+            dxValidationProvider1.SetValidationRule(TxtCode, Rule);
+            dxValidationProvider1.SetValidationRule(TxtDesc, Rule);
+        }
+
+        // New, Edit and Delete are allowed by these rights (all, when there are none)
+        protected virtual AccessRights Rights { get { return null; } }
+        // written as the row's USER_ID on save, when there is one
+        protected virtual string UserID { get { return null; } }
+
+        // The table's fields and keys, from what the caller set.
+        protected virtual void Configure()
+        {
+            CodeField = sql.SetFieldName1;
+            DescField = sql.SetFieldName2;
+            Keys = new string[] { SetPrimaryKey1 };
+        }
+
+        // Sets the form up for a reference table of a code and a description.
+        protected void SetTable(string sTable, string sCode, string sDesc, int iCodeLength, int iDescLength, string sLabel)
+        {
+            SetTableName = sTable;
+            SetSqlText = "SELECT * FROM " + sTable + " ORDER BY " + sCode;
+            SetPrimaryKey1 = sql.SetFieldName1 = sCode;
+            sql.SetFieldName2 = sDesc;
+            SetCodeLength = iCodeLength;
+            SetDescLength = iDescLength;
+            SetFormLabel = SetLabel = sLabel;
+        }
+
+        private void frmStd2Column_Load(object sender, EventArgs e)
+        {
+            Configure();
+            InputGroup.Text = SetFormLabel;
+            ListGroup.Text = SetLabel;
+            TxtCode.Properties.MaxLength = SetCodeLength;
+            TxtDesc.Properties.MaxLength = SetDescLength;
+            if (gridCode.FieldName == "") gridCode.FieldName = CodeField;
+            if (gridDesc.FieldName == "") gridDesc.FieldName = DescField;
+            if (ExtraField != "")
+            {
+                gridDesc2.FieldName = ExtraField;
+                gridDesc2.VisibleIndex = 3;
+                lblDesc2.Visible = true;
+                ExtraEdit.Visible = true;
+            }
+            LoadListing();
+            SetButtonONoff(true);
+        }
+
+        private bool LoadListing()
+        {
+            if (!sql.GetListing(SetTableName, SetSqlText, ref DBDataset)) return false;
+            gridListing.DataSource = DBDataset.Tables[SetTableName];
+            ListLoaded(DBDataset.Tables[SetTableName]);
+            return true;
+        }
+
+        // called after each listing, with the rows listed
+        protected virtual void ListLoaded(DataTable dt) { }
+
+        private void SetButtonONoff(bool bEnable)
+        {
+            AccessRights rights = Rights;
+            btnNew.Enabled = bEnable && (rights == null || rights.New == 1);
+            btnEdit.Enabled = bEnable && (rights == null || rights.Edit == 1);
+            btnDelete.Enabled = bEnable && (rights == null || rights.Delete == 1);
+            btnSave.Enabled = !bEnable;
+            btnCancel.Enabled = !bEnable;
+            InputGroup.Enabled = !bEnable;
+            ListGroup.Enabled = bEnable;
+        }
+
+        private void ShowRecord(DataRow dr)
+        {
+            TxtCode.Text = dr == null ? "" : dr[CodeField].ToString().Trim();
+            TxtDesc.Text = dr == null ? "" : dr[DescField].ToString().Trim();
+            if (ExtraField != "") ExtraEdit.EditValue = dr == null ? "" : dr[ExtraField].ToString().Trim();
+        }
+
+        private DataRow TickedRow(string sAction)
+        {
+            DataRow[] _drc = DBDataset.Tables[SetTableName].Select("SELECT = 'true'");
+            if (_drc.Length == 0) MessageBox.Show("No Record Selected", sAction);
+            return _drc.Length == 0 ? null : _drc[0];
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            FormEntryMode = "NEW";
+            ShowRecord(null);
+            SetButtonONoff(false);
+            TxtCode.Enabled = true;
+            TxtCode.Focus();
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            EditRow = TickedRow("Edit");
+            if (EditRow == null) return;
+            FormEntryMode = "EDIT";
+            ShowRecord(EditRow);
+            SetButtonONoff(false);
+            TxtCode.Enabled = false;
+            TxtDesc.Focus();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            DataRow drc = TickedRow("Delete");
+            if (drc == null) return;
+            if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
+                return;
+            drc.Delete();
+            if (UpdateDBTable()) MessageBox.Show("Delete successfully.", "Delete");
+            ShowRecord(null);
+            LoadListing();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!dxValidationProvider1.Validate() || CheckRecordExist()) return;
+            DataTable dt = DBDataset.Tables[SetTableName];
+            DataRow drc = FormEntryMode == "NEW" ? dt.NewRow() : EditRow;
+            drc[CodeField] = TxtCode.Text.Trim();
+            drc[DescField] = TxtDesc.Text.Trim();
+            if (ExtraField != "") drc[ExtraField] = Convert.ToString(ExtraEdit.EditValue).Trim();
+            if (FixedField != "") drc[FixedField] = FixedValue;
+            drc["LAST_UPDATE"] = DateTime.Now;
+            if (UserID != null) drc["USER_ID"] = UserID;
+            if (FormEntryMode == "NEW") dt.Rows.Add(drc);
+            if (!UpdateDBTable()) return;
+            ShowRecord(null);
+            SetButtonONoff(true);
+            LoadListing();
+        }
+
+        private bool UpdateDBTable()
+        {
+            List<string> fields = new List<string>(new string[] { CodeField, DescField, "LAST_UPDATE" });
+            if (ExtraField != "") fields.Add(ExtraField);
+            if (FixedField != "") fields.Add(FixedField);
+            if (UserID != null) fields.Add("USER_ID");
+            return sql.UpdateTable(DBDataset, SetTableName, SetTableName, fields.ToArray(), Keys);
+        }
+
+        // A new record's key that the table already holds is refused.
+        private bool CheckRecordExist()
+        {
+            if (FormEntryMode == "EDIT") return false;
+            string sWhere = "";
+            foreach (string sKey in Keys)
+            {
+                string sValue = string.Equals(sKey, FixedField, StringComparison.OrdinalIgnoreCase) ? FixedValue : TxtCode.Text.Trim();
+                sWhere += (sWhere == "" ? " WHERE " : " AND ") + sKey + " = '" + sValue.Replace("'", "''") + "'";
+            }
+            if (!sql.FetchRecord("SELECT COUNT(*) FROM " + SetTableName + sWhere)) return false;
+            MessageBox.Show("Code already exists.", "Save");
+            TxtCode.Focus();
+            return true;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            ShowRecord(null);
+            SetButtonONoff(true);
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        // A ticked row is the only one ticked, and is shown in the input fields.
+        private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
+        {
+            DataRow drc = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+            if (drc == null) return;
+            foreach (DataRow dr in DBDataset.Tables[SetTableName].Rows)
+                if (dr != drc && dr["SELECT"] is bool && (bool)dr["SELECT"]) dr["SELECT"] = false;
+            ShowRecord(drc);
+        }
     }
 }
