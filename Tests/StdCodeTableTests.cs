@@ -43,14 +43,15 @@ namespace Tests
         }
 
         // adds, edits and deletes a record, checking the table after each step
-        public static void AddEditDelete(Form form, string table, string codeField, string kind, string code, Action extra = null)
+        public static void AddEditDelete(Form form, string table, string kind, string code, Action extra = null,
+            string codeField = "CODE", string descField = "DESCRIPTION")
         {
             string key = kind + codeField + " = '" + code + "'";
             Enter(form, code, "FIRST", extra);
-            Assert.Equal(1, Count(table, key + " AND DESCRIPTION = 'FIRST' AND LAST_UPDATE IS NOT NULL"));
+            Assert.Equal(1, Count(table, key + " AND " + descField + " = 'FIRST' AND LAST_UPDATE IS NOT NULL"));
             Ui.ClickCell(form, "gridListing", RowOf(form, codeField, code));
             Enter(form, null, "SECOND");
-            Assert.Equal(1, Count(table, key + " AND DESCRIPTION = 'SECOND'"));
+            Assert.Equal(1, Count(table, key + " AND " + descField + " = 'SECOND'"));
             Ui.ClickCell(form, "gridListing", RowOf(form, codeField, code));
             Ui.Answer("Yes", "OK");
             Ui.Click(form, "btnDelete");
@@ -80,7 +81,7 @@ namespace Tests
                 Assert.Equal(caption, form.Text);
                 Assert.Equal(caption, Ui.Find<GroupControl>(form, "ListGroup").Text);
                 Assert.Equal(codeLength, Ui.Find<TextEdit>(form, "TxtCode").Properties.MaxLength);
-                CodeTable.AddEditDelete(form, table, "CODE", kind, "T1");
+                CodeTable.AddEditDelete(form, table, kind, "T1");
             });
         }
 
@@ -97,7 +98,7 @@ namespace Tests
                 Assert.True(combo.Visible);
                 Assert.Equal(label, Ui.Find<LabelControl>(form, "lblDesc2").Text);
                 Assert.Contains("HELD", combo.Properties.Items.Cast<object>());
-                CodeTable.AddEditDelete(form, table, "CODE", column + " = 'NEW' AND ", "C1", () => combo.Text = "NEW");
+                CodeTable.AddEditDelete(form, table, column + " = 'NEW' AND ", "C1", () => combo.Text = "NEW");
             });
         }
 
@@ -122,7 +123,7 @@ namespace Tests
                 CodeTable.Sql("INSERT INTO COMMONPARA (TYPE, CODE, DESCRIPTION) VALUES ('CC', 'K1', 'CARGO CLASS')");
                 Form form = Ui.Open(Ui.Start(), "barButtonItem_OrgType");
                 Assert.Equal(-1, CodeTable.RowOf(form, "CODE", "K1"));
-                CodeTable.AddEditDelete(form, "COMMONPARA", "CODE", "TYPE = 'OT' AND ", "K1");
+                CodeTable.AddEditDelete(form, "COMMONPARA", "TYPE = 'OT' AND ", "K1");
                 Assert.Equal(1, CodeTable.Count("COMMONPARA", "TYPE = 'CC' AND CODE = 'K1' AND DESCRIPTION = 'CARGO CLASS'"));
             });
         }

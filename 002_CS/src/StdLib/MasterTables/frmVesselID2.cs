@@ -1,9 +1,32 @@
+using System.Data;
+using SolvoRio.Manifest_System.EntriesModule;
 using SolvoRio.StdLib.AccessRight;
 
 namespace SolvoRio.StdLib.MasterTables
 {
-    public class frmVesselID2 : frmStd2Column
+    // Vessel IDs, with the vessel's nationality: a country code picked from COUNTRY.
+    public partial class frmVesselID2 : frmStd2Column
     {
         public AccessRights accessRight = new AccessRights();
+        private DataSet CountryDataset = new DataSet();
+
+        public frmVesselID2()
+        {
+            InitializeComponent();
+            SetTable("VESSEL_ID", "VSL_ID", "VSL_DESC", 10, 35, "Vessel ID Maintenance");
+            ExtraField = "NATIONALITY";
+            ExtraEdit = TxtNationality;
+            TxtNationality.Bounds = TxtDesc2.Bounds; // in the place of the third column's combo, as the form is scaled
+            lblDesc2.Text = "Nationality :";
+            gridDesc2.Caption = "Nationality";
+        }
+
+        protected override AccessRights Rights { get { return accessRight; } }
+
+        protected override void ListLoaded(DataTable dt)
+        {
+            if (LookupRecord.LoadRecord.Country(ref CountryDataset, sql))
+                LookupRecord.AssignLookup.Country(TxtNationality, CountryDataset.Tables["COUNTRY"]);
+        }
     }
 }
