@@ -30,7 +30,7 @@ cleanup() {
 }
 trap cleanup EXIT
 as_pg "$pgbin/initdb" -D "$pg/data" -A trust -U postgres -E UTF8 --no-locale >/dev/null
-as_pg "$pgbin/pg_ctl" -D "$pg/data" -o "-k $pg -c listen_addresses=''" -l "$pg/log" -w start >/dev/null
+as_pg "$pgbin/pg_ctl" -D "$pg/data" -o "-k $pg -c listen_addresses='' -c max_connections=300" -l "$pg/log" -w start >/dev/null
 psql="$pgbin/psql -h $pg -U postgres -d postgres -q -v ON_ERROR_STOP=1"
 $psql -f stubs/SqlServer/setup.sql
 for catalog in MANIFEST_CD TABLECENTER; do
@@ -40,7 +40,7 @@ done
 
 # the SQL Server stand-in, on the port that App.config names
 port=$(grep -o '127\.0\.0\.1,[0-9]*' App.config | head -1 | cut -d, -f2)
-dotnet stubs/SqlServer/bin/out/SqlServer.dll "$port" "Host=$pg;Username=postgres;Database=postgres" &
+dotnet stubs/SqlServer/bin/out/SqlServer.dll "$port" "Host=$pg;Username=postgres;Database=postgres;Pooling=false" &
 standin=$!
 for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
 

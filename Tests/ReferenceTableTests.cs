@@ -22,7 +22,7 @@ namespace Tests
                 Assert.Equal(caption, form.Text);
                 Assert.True(Ui.Find<SimpleButton>(form, "btnNew").Enabled);
                 Assert.Equal(codeLength, Ui.Find<TextEdit>(form, "TxtCode").Properties.MaxLength);
-                CodeTable.AddEditDelete(form, table, user ? "USER_ID = '" + Global_Info.UserID + "' AND " : "", "R1");
+                CodeTable.AddEditDelete(form, table, user ? "USER_ID = '" + Global_Info.UserID + "' AND " : "", "Z7");
             });
         }
 

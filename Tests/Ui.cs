@@ -47,6 +47,9 @@ namespace Tests
                 finally
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
+                    // the forms' connections go back to the pool once collected
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                     done.Set();
                 }
             });
