@@ -1,8 +1,6 @@
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using DevExpress.XtraEditors;
-using SolvoRio.Library.DBComponents;
 using SolvoRio.Manifest_System;
 using SolvoRio.Manifest_System.DB_Sync;
 using SolvoRio.UpdateManager.Update_Notification;
@@ -12,15 +10,6 @@ namespace Tests
 {
     public class DatabaseSyncTests
     {
-        static object Sql(string connection, string sql)
-        {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection(connection);
-            object result = new SqlCommand(sql, db.MSSQLConnection).ExecuteScalar();
-            db.MSSQLConnection.Close();
-            return result;
-        }
-
         static string PanelText()
         {
             return Ui.Find<LabelControl>(System.Windows.Forms.Application.OpenForms.OfType<Update_Panel>().Last(), "lblMessage").Text;
@@ -29,9 +18,9 @@ namespace Tests
         [Fact]
         public void MissingTablesAreListedAndCreatedAndTheirJobsWorkAgain()
         {
-            Sql("SystemDB", "INSERT INTO SCN (SCN_No) VALUES ('SYNC1')");
-            Sql("SystemDB", "DROP TABLE SYSTEM_VERSION");
-            Sql("TableDB", "DROP TABLE UserAccount");
+            Ui.Scalar("SystemDB", "INSERT INTO SCN (SCN_No) VALUES ('SYNC1')");
+            Ui.Scalar("SystemDB", "DROP TABLE SYSTEM_VERSION");
+            Ui.Scalar("TableDB", "DROP TABLE UserAccount");
             Ui.Run(() =>
             {
                 MainForm main = Ui.Start();
@@ -41,7 +30,7 @@ namespace Tests
                 string status = null;
                 Ui.InDialog<Database_Sync>(() => Ui.Open(main, "barButtonItem_DBSync"), dialog =>
                 {
-                    DataTable rows = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(dialog, "gridTableListing").DataSource;
+                    DataTable rows = Ui.Listed(dialog, "gridTableListing");
                     listed = rows.Rows.Cast<DataRow>().Select(r => r["Catalog"] + "." + r["Table_Name"]).ToArray();
                     Ui.Messages.Clear();
                     Ui.Click(dialog, "btnSave");
@@ -52,7 +41,7 @@ namespace Tests
                 Assert.Equal(new[] { "Created table SYSTEM_VERSION in MANIFEST_CD.\nCreated table UserAccount in TABLECENTER." }, Ui.Messages);
                 Assert.Empty(after);
                 Assert.Equal("Nothing is missing: SystemDB and TableDB hold every table of the program.", status);
-                Assert.Equal(1L, System.Convert.ToInt64(Sql("SystemDB", "SELECT COUNT(*) FROM SCN WHERE SCN_No = 'SYNC1'")));
+                Assert.Equal(1, Ui.Count("SystemDB", "SCN", "SCN_No = 'SYNC1'"));
 
                 Assert.Equal("User Account", Ui.Open(main, "barButtonItem_UserAccount").Text);
                 Ui.Start();

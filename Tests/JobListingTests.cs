@@ -4,32 +4,23 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using SolvoRio.Library.DBComponents;
 using Xunit;
 
 namespace Tests
 {
     public class JobListingTests
     {
-        static DataTable Query(string catalog, string sql)
-        {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection(catalog);
-            DataTable table = new DataTable();
-            new SqlDataAdapter(sql, db.MSSQLConnection).Fill(table);
-            db.MSSQLConnection.Close();
-            return table;
-        }
-
         static DataRow[] Saved(string job)
         {
-            return Query("SystemDB", "SELECT * FROM BL_ITEMS WHERE JOB_NO = '" + job + "' ORDER BY BRANCH").Select();
+            DataTable table = new DataTable();
+            using (SqlConnection db = Ui.Connect("SystemDB").MSSQLConnection)
+                new SqlDataAdapter("SELECT * FROM BL_ITEMS WHERE JOB_NO = '" + job + "' ORDER BY BRANCH", db).Fill(table);
+            return table.Select();
         }
 
         static void SeedReferences()
         {
-            Query("TableDB", "DELETE FROM TRADER WHERE TRADER IN ('JLEXP', 'JLAGT'); DELETE FROM VESSEL_ID WHERE VSL_ID = 'JLVSL';"
+            Ui.Scalar("TableDB", "DELETE FROM TRADER WHERE TRADER IN ('JLEXP', 'JLAGT'); DELETE FROM VESSEL_ID WHERE VSL_ID = 'JLVSL';"
                 + " DELETE FROM PORT WHERE CODE = 'JLPRT'; DELETE FROM COUNTRY WHERE CODE = 'JL'; DELETE FROM Package WHERE CODE = 'JL';"
                 + " INSERT INTO TRADER (TRADER, NAME, ADD_1, ADD_2, ADD_3, CATEGORY) VALUES ('JLEXP', 'EXPORTER SDN BHD', 'LOT 1', 'JALAN 2', 'KLANG', '1');"
                 + " INSERT INTO TRADER (TRADER, NAME, ADD_1, ADD_2, ADD_3, CATEGORY) VALUES ('JLAGT', 'AGENT PTE LTD', 'PIER 3', 'HARBOUR', 'SINGAPORE', '3');"
@@ -41,8 +32,7 @@ namespace Tests
 
         static int RowOf(Form form, string job)
         {
-            DataTable listed = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridJobListing").DataSource;
-            return listed.Rows.Cast<DataRow>().ToList().FindIndex(r => r["JOB_NO"].ToString() == job);
+            return Ui.RowOf(form, "gridJobListing", "JOB_NO", job);
         }
 
         static string TextOf(Form form, string name) { return Ui.Find<TextEdit>(form, name).Text; }
@@ -51,18 +41,13 @@ namespace Tests
 
         static void NewJob(Form form, string job, string blNo)
         {
-            Ui.Click(form, "btnNew");
-            Ui.Find<TextEdit>(form, "TxtJobNo").Text = job;
-            Ui.Find<TextEdit>(form, "TxtBLNo").Text = blNo;
-            Ui.Click(form, "btnSave");
+            Ui.Enter(form, "btnNew", ("TxtJobNo", job), ("TxtBLNo", blNo));
         }
 
         static void EditJob(Form form, string job, string blNo)
         {
             Ui.ClickCell(form, "gridJobListing", RowOf(form, job));
-            Ui.Click(form, "btnEdit");
-            Ui.Find<TextEdit>(form, "TxtBLNo").Text = blNo;
-            Ui.Click(form, "btnSave");
+            Ui.Enter(form, "btnEdit", ("TxtBLNo", blNo));
         }
 
         [Theory]
@@ -110,10 +95,7 @@ namespace Tests
                 Ui.Click(form, "btnSave");
                 Assert.Equal("BL-2", Saved(job).Single()["BL_No"]);
 
-                Ui.ClickCell(form, "gridJobListing", RowOf(form, job));
-                Ui.Answer("Yes", "OK");
-                Ui.Click(form, "btnDelete");
-                Assert.Equal(new[] { "Are you sure you want to delete this record?", "Delete successfully." }, Ui.Messages);
+                Ui.Delete(form, "gridJobListing", RowOf(form, job));
                 Assert.Empty(Saved(job));
                 Assert.Equal(-1, RowOf(form, job));
             });
@@ -123,15 +105,13 @@ namespace Tests
         [Fact]
         public void SaveAddsTheBranchsJobThenUpdatesItAndRefusesAnEmptyOrExistingJobNo()
         {
-            Query("SystemDB", "INSERT INTO BL_ITEMS (BRANCH, JOB_NO, BL_No) VALUES ('ZZ', 'SAMEJOB', 'OTHER BRANCH')");
+            Ui.Scalar("SystemDB", "INSERT INTO BL_ITEMS (BRANCH, JOB_NO, BL_No) VALUES ('ZZ', 'SAMEJOB', 'OTHER BRANCH')");
             Ui.Run(() =>
             {
                 Form form = Ui.Open(Ui.Start(), "barButtonItem_BL");
                 Assert.Equal(-1, RowOf(form, "SAMEJOB"));
                 NewJob(form, "", "NO JOB");
-                DXValidationProvider validation = (DXValidationProvider)form.GetType()
-                    .GetField("dxValidationProvider1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                Assert.Contains(Ui.Find<TextEdit>(form, "TxtJobNo"), validation.GetInvalidControls());
+                Assert.Contains(Ui.Find<TextEdit>(form, "TxtJobNo"), Ui.Invalid(form));
                 Ui.Click(form, "btnCancel");
 
                 NewJob(form, "SAMEJOB", "FIRST");
@@ -140,14 +120,14 @@ namespace Tests
                 Ui.Click(form, "btnCancel");
                 EditJob(form, "SAMEJOB", "SECOND");
                 Assert.Equal(new[] { "HQ:SECOND", "ZZ:OTHER BRANCH" }, Saved("SAMEJOB").Select(r => r["BRANCH"] + ":" + r["BL_No"]));
-                Assert.Equal(0, Query("SystemDB", "SELECT * FROM BL_ITEMS WHERE BL_No IN ('NO JOB', 'DUPLICATE')").Rows.Count);
+                Assert.Equal(0, Ui.Count("SystemDB", "BL_ITEMS", "BL_No IN ('NO JOB', 'DUPLICATE')"));
             });
         }
 
         [Fact]
         public void DeleteRemovesOnlyTheTickedJobOfTheBranchWhenConfirmed()
         {
-            Query("SystemDB", "INSERT INTO BL_ITEMS (BRANCH, JOB_NO, BL_No) VALUES ('ZZ', 'DELJOB', 'OTHER BRANCH')");
+            Ui.Scalar("SystemDB", "INSERT INTO BL_ITEMS (BRANCH, JOB_NO, BL_No) VALUES ('ZZ', 'DELJOB', 'OTHER BRANCH')");
             Ui.Run(() =>
             {
                 Form form = Ui.Open(Ui.Start(), "barButtonItem_BL");

@@ -1,11 +1,6 @@
-using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using SolvoRio.Library.DBComponents;
 using SolvoRio.Manifest_System.Appl_Info;
 using Xunit;
 
@@ -15,25 +10,18 @@ namespace Tests
     {
         static bool seeded;
 
-        static object Sql(string connection, string sql)
-        {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection(connection);
-            return new SqlCommand(sql, db.MSSQLConnection).ExecuteScalar();
-        }
-
         // Manifest entries opened from the ribbon, over the reference rows that its lookups offer
         static Form OpenManifest()
         {
             if (!seeded)
             {
-                Sql("TableDB", "INSERT INTO PORT (CODE, DESCRIPTION) VALUES ('OBLP1', 'PORT ONE'), ('OBLP2', 'PORT TWO');"
+                Ui.Scalar("TableDB", "INSERT INTO PORT (CODE, DESCRIPTION) VALUES ('OBLP1', 'PORT ONE'), ('OBLP2', 'PORT TWO');"
                     + "INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('Q1', 'COUNTRY Q');"
                     + "INSERT INTO Package (CODE, DESCRIPTION) VALUES ('Q1', 'CARTON Q');"
                     + "INSERT INTO VESSEL_ID (VSL_ID, VSL_DESC, NATIONALITY) VALUES ('OBLVESSEL1', 'OCEAN STAR', 'Q1');"
                     + "INSERT INTO TRADER (TRADER, NAME, ADD_1, CATEGORY) VALUES ('OBLCONSIGN', 'CONSIGNEE', 'ADDRESS', '1'),"
                     + " ('OBLAGENT01', 'AGENT', 'ADDRESS', '3')");
-                Sql("SystemDB", "INSERT INTO TRADER (TRADER, NAME, ADD_1) VALUES ('OBLNOTIFY1', 'NOTIFY', 'ADDRESS');"
+                Ui.Scalar("SystemDB", "INSERT INTO TRADER (TRADER, NAME, ADD_1) VALUES ('OBLNOTIFY1', 'NOTIFY', 'ADDRESS');"
                     + "INSERT INTO SCN (SCN_No, Vessel_ID, Voy_No, ETA, ATA) VALUES ('OBLSCN0001', 'OBLVESSEL1', '012E', '2026-03-01', '2026-03-02')");
                 seeded = true;
             }
@@ -43,23 +31,14 @@ namespace Tests
         // a BL entered as a user does: codes typed into the lookups
         static void NewBL(Form form, string jobNo, string oceanBL)
         {
-            Ui.Click(form, "btnNew");
-            foreach (var input in new[] { ("TxtJobNo", jobNo), ("TxtOceanBL", oceanBL), ("TxtSCNNo", "OBLSCN0001"), ("TxtLoadPort", "OBLP1"),
+            Ui.Enter(form, "btnNew", ("TxtJobNo", jobNo), ("TxtOceanBL", oceanBL), ("TxtSCNNo", "OBLSCN0001"), ("TxtLoadPort", "OBLP1"),
                 ("TxtDischargePort", "OBLP2"), ("TxtOrigin", "Q1"), ("TxtConsignee", "OBLCONSIGN"), ("TxtNotifyParty", "OBLNOTIFY1"),
-                ("TxtShippingAgent", "OBLAGENT01"), ("TxtPackType", "Q1"), ("TxtGross", "1250.5"), ("TxtIssueDate", "05/03/2026") })
-                Ui.Find<TextEdit>(form, input.Item1).Text = input.Item2;
-            Ui.Click(form, "btnSave");
+                ("TxtShippingAgent", "OBLAGENT01"), ("TxtPackType", "Q1"), ("TxtGross", "1250.5"), ("TxtIssueDate", "05/03/2026"));
         }
 
         static int RowOf(Form form, string jobNo)
         {
-            DataTable listed = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridBLListing").DataSource;
-            return listed.Rows.Cast<DataRow>().ToList().FindIndex(r => r["JOB_NO"].ToString() == jobNo);
-        }
-
-        static int Count(string where)
-        {
-            return System.Convert.ToInt32(Sql("SystemDB", "SELECT COUNT(*) FROM OCEAN_BL WHERE " + where));
+            return Ui.RowOf(form, "gridBLListing", "JOB_NO", jobNo);
         }
 
         [Fact]
@@ -70,7 +49,7 @@ namespace Tests
                 Form form = OpenManifest();
                 Assert.Equal("Manifest Entries", form.Text);
                 NewBL(form, "OBLJOB1", "OBL-1");
-                Assert.Equal(1, Count("JOB_NO = 'OBLJOB1' AND Ocean_BL = 'OBL-1' AND SCN_No = 'OBLSCN0001' AND Load_Port = 'OBLP1' AND Discharge_Port = 'OBLP2'"
+                Assert.Equal(1, Ui.Count("SystemDB", "OCEAN_BL", "JOB_NO = 'OBLJOB1' AND Ocean_BL = 'OBL-1' AND SCN_No = 'OBLSCN0001' AND Load_Port = 'OBLP1' AND Discharge_Port = 'OBLP2'"
                     + " AND Origin = 'Q1' AND L_CODE = 'OBLCONSIGN' AND N_CODE = 'OBLNOTIFY1' AND S_CODE = 'OBLAGENT01' AND ITM_PACK_TYPE = 'Q1'"
                     + " AND ITM_GROSS = 1250.5 AND Issue_Date = '2026-03-05' AND USER_ID = '" + Global_Info.UserID + "' AND Create_Date IS NOT NULL"));
                 Assert.True(RowOf(form, "OBLJOB1") >= 0);
@@ -83,13 +62,10 @@ namespace Tests
                 Assert.Equal("02/03/2026", Ui.Find<DateEdit>(form, "TxtATA").Text);
                 Ui.Find<TextEdit>(form, "TxtOceanBL").Text = "OBL-2";
                 Ui.Click(form, "btnSave");
-                Assert.Equal(1, Count("JOB_NO = 'OBLJOB1' AND Ocean_BL = 'OBL-2' AND Load_Port = 'OBLP1' AND ITM_GROSS = 1250.5"));
+                Assert.Equal(1, Ui.Count("SystemDB", "OCEAN_BL", "JOB_NO = 'OBLJOB1' AND Ocean_BL = 'OBL-2' AND Load_Port = 'OBLP1' AND ITM_GROSS = 1250.5"));
 
-                Ui.ClickCell(form, "gridBLListing", RowOf(form, "OBLJOB1"));
-                Ui.Answer("Yes", "OK");
-                Ui.Click(form, "btnDelete");
-                Assert.Equal(new[] { "Are you sure you want to delete this record?", "Delete successfully." }, Ui.Messages);
-                Assert.Equal(0, Count("JOB_NO = 'OBLJOB1'"));
+                Ui.Delete(form, "gridBLListing", RowOf(form, "OBLJOB1"));
+                Assert.Equal(0, Ui.Count("SystemDB", "OCEAN_BL", "JOB_NO = 'OBLJOB1'"));
                 Assert.Equal(-1, RowOf(form, "OBLJOB1"));
             });
         }
@@ -103,7 +79,7 @@ namespace Tests
                 NewBL(form, "OBLJOB2", "ORIGINAL");
                 NewBL(form, "OBLJOB2", "DUPLICATE");
                 Assert.Equal(new[] { "Job No already exists." }, Ui.Messages);
-                Assert.Equal(1, Count("JOB_NO = 'OBLJOB2' AND Ocean_BL = 'ORIGINAL'"));
+                Assert.Equal(1, Ui.Count("SystemDB", "OCEAN_BL", "JOB_NO = 'OBLJOB2' AND Ocean_BL = 'ORIGINAL'"));
             });
         }
 
@@ -117,10 +93,8 @@ namespace Tests
                 Ui.Find<TextEdit>(form, "TxtJobNo").Text = "OBLJOB3";
                 Ui.Find<TextEdit>(form, "TxtLoadPort").Text = "OBLP1";
                 Ui.Click(form, "btnSave");
-                DXValidationProvider validation = (DXValidationProvider)form.GetType()
-                    .GetField("dxValidationProvider1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.Equal(new[] { "TxtOceanBL", "TxtSCNNo", "TxtDischargePort" }, validation.GetInvalidControls().Select(c => c.Name));
-                Assert.Equal(0, Count("JOB_NO = 'OBLJOB3'"));
+                Assert.Equal(new[] { "TxtOceanBL", "TxtSCNNo", "TxtDischargePort" }, Ui.Invalid(form).Select(c => c.Name));
+                Assert.Equal(0, Ui.Count("SystemDB", "OCEAN_BL", "JOB_NO = 'OBLJOB3'"));
             });
         }
 

@@ -31,11 +31,10 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                CodeTable.Sql("INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('ZQ', 'ZQLAND')");
+                Ui.Scalar("TableDB", "INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('ZQ', 'ZQLAND')");
                 Form form = Ui.Open(Ui.Start(), "barButtonItem_VesselID");
                 Assert.Equal("Vessel ID Maintenance", form.Text);
-                CodeTable.AddEditDelete(form, "VESSEL_ID", "NATIONALITY = 'ZQ' AND ", "V1",
-                    () => Ui.Find<LookUpEdit>(form, "TxtNationality").Text = "ZQ - ZQLAND", "VSL_ID", "VSL_DESC");
+                CodeTable.AddEditDelete(form, "VESSEL_ID", "NATIONALITY = 'ZQ' AND ", "V1", "VSL_ID", "VSL_DESC", ("TxtNationality", "ZQ - ZQLAND"));
             });
         }
     }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using SolvoRio.Library.DBComponents;
 using Xunit;
 
 namespace Tests
@@ -12,20 +11,12 @@ namespace Tests
     {
         static bool seeded;
 
-        static void Execute(string connection, string sql)
-        {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection(connection);
-            new System.Data.SqlClient.SqlCommand(sql, db.MSSQLConnection).ExecuteNonQuery();
-            db.MSSQLConnection.Close();
-        }
-
         // three BLs of one voyage, with the reference rows that name their traders, ports, vessel, origin and package
         static void Seed()
         {
             if (seeded) return;
             seeded = true;
-            Execute("TableDB",
+            Ui.Scalar("TableDB",
                 "INSERT INTO PORT (CODE, DESCRIPTION) VALUES ('RPLOA', 'PORT KLANG'), ('RPDIS', 'SINGAPORE'), ('RPDST', 'JAKARTA');" +
                 "INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('R1', 'MALAYSIA'), ('R2', 'CHINA');" +
                 "INSERT INTO Package (CODE, DESCRIPTION) VALUES ('R1', 'CARTONS');" +
@@ -33,7 +24,7 @@ namespace Tests
                 "INSERT INTO TRADER (TRADER, NAME, ADD_1, CATEGORY) VALUES ('RPTSHIP', 'SHIPPER SDN BHD', '1 SHIPPER ROAD', '1')," +
                 " ('RPTCONS', 'CONSIGNEE PTE LTD', '2 CONSIGNEE ROAD', '1'), ('RPTNOTI', 'NOTIFY CO', '3 NOTIFY ROAD', '1')," +
                 " ('RPTAGNT', 'AGENT LINES', '4 AGENT ROAD', '3')");
-            Execute("SystemDB",
+            Ui.Scalar("SystemDB",
                 "INSERT INTO SCN (SCN_No, Vessel_ID, Voy_No, ETA, ATA) VALUES ('RPTSCN', 'RPTVSL', 'V042', '2026-12-01', '2026-12-02');" +
                 "INSERT INTO OCEAN_BL (JOB_NO, Ocean_BL, SCN_No, Load_Port, Discharge_Port, Dest_Port, Origin, L_CODE, O_CODE," +
                 " N_CODE, S_CODE, Item_No, ITM_MARK, ITM_DESC, ITM_GROSS, ITM_MEASURE, ITM_PACK_QTY, ITM_PACK_TYPE, Issue_Date)" +
@@ -53,8 +44,7 @@ namespace Tests
 
         static void Tick(Form form, string jobNo)
         {
-            DataTable listed = (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridBLListing").DataSource;
-            Ui.ClickCell(form, "gridBLListing", listed.Rows.Cast<DataRow>().ToList().FindIndex(r => r["JOB_NO"].ToString() == jobNo));
+            Ui.ClickCell(form, "gridBLListing", Ui.RowOf(form, "gridBLListing", "JOB_NO", jobNo));
         }
 
         static PrintPreviewFormEx[] Previews()

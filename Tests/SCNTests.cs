@@ -16,12 +16,7 @@ namespace Tests
 
         static void NewSCN(Form form, string scn, string vessel, string eta)
         {
-            Ui.Click(form, "btnNew");
-            Ui.Find<TextEdit>(form, "TxtSCNNo").Text = scn;
-            Ui.Find<LookUpEdit>(form, "TxtVesselID").Text = vessel;
-            Ui.Find<TextEdit>(form, "TxtVoyNo").Text = "V001";
-            Ui.Find<DateEdit>(form, "TxtETA").Text = eta;
-            Ui.Click(form, "btnSave");
+            Ui.Enter(form, "btnNew", ("TxtSCNNo", scn), ("TxtVesselID", vessel), ("TxtVoyNo", "V001"), ("TxtETA", eta));
         }
 
         static int RowOf(Form form, string scn)
@@ -49,10 +44,7 @@ namespace Tests
                 Ui.Click(form, "btnSave");
                 Assert.Equal(new DateTime(2026, 3, 7), Ui.Scalar("SystemDB", "SELECT ATA FROM SCN WHERE SCN_No = 'SCN1'"));
 
-                Ui.ClickCell(form, "gridSCNListing", RowOf(form, "SCN1"));
-                Ui.Answer("Yes", "OK");
-                Ui.Click(form, "btnDelete");
-                Assert.Equal(new[] { "Are you sure you want to delete this record?", "Delete successfully." }, Ui.Messages);
+                Ui.Delete(form, "gridSCNListing", RowOf(form, "SCN1"));
                 Assert.Null(Ui.Scalar("SystemDB", "SELECT SCN_No FROM SCN WHERE SCN_No = 'SCN1'"));
                 Assert.Equal(-1, RowOf(form, "SCN1"));
             });
@@ -79,9 +71,7 @@ namespace Tests
                 Form form = OpenSCN("VSL3");
                 NewSCN(form, "SCN3", "NOSUCH", "01/05/2026");
                 Assert.Null(Ui.Scalar("SystemDB", "SELECT SCN_No FROM SCN WHERE SCN_No = 'SCN3'"));
-                DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider validation = (DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider)form.GetType()
-                    .GetField("dxValidationProvider1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                Assert.Equal(new Control[] { Ui.Find<LookUpEdit>(form, "TxtVesselID") }, validation.GetInvalidControls());
+                Assert.Equal(new Control[] { Ui.Find<LookUpEdit>(form, "TxtVesselID") }, Ui.Invalid(form));
             });
         }
     }

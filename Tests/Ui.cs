@@ -1,13 +1,19 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using SolvoRio.Library.DBComponents;
 using SolvoRio.Manifest_System;
+using Xunit;
 
 namespace Tests
 {
@@ -119,19 +125,62 @@ namespace Tests
             Application.DoEvents();
         }
 
+        // the rows that the grid lists
+        public static DataTable Listed(Control form, string gridName)
+        {
+            return (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, gridName).DataSource;
+        }
+
         // the index of the grid's listed row whose field holds the value (-1 when it is not listed)
         public static int RowOf(Control form, string gridName, string field, string value)
         {
-            System.Data.DataTable listed = (System.Data.DataTable)Find<DevExpress.XtraGrid.GridControl>(form, gridName).DataSource;
-            return listed.Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r[field].ToString().Trim() == value);
+            return Listed(form, gridName).Rows.Cast<DataRow>().ToList().FindIndex(r => r[field].ToString().Trim() == value);
         }
 
-        // the first value that the SQL reads through the connection of App.config of that name (null when no row)
+        // a DBMethods opened on the connection of App.config of that name
+        public static DBMethods Connect(string connection)
+        {
+            DBMethods db = new DBMethods();
+            db.OpenDBConnection(connection);
+            return db;
+        }
+
+        // the first value that the SQL reads through the connection of that name (null when no row)
         public static object Scalar(string connection, string sql)
         {
-            SolvoRio.Library.DBComponents.DBMethods db = new SolvoRio.Library.DBComponents.DBMethods();
-            db.OpenDBConnection(connection);
-            return new System.Data.SqlClient.SqlCommand(sql, db.MSSQLConnection).ExecuteScalar();
+            using (SqlConnection db = Connect(connection).MSSQLConnection) return new SqlCommand(sql, db).ExecuteScalar();
+        }
+
+        // the number of the table's rows that the condition picks
+        public static int Count(string connection, string table, string where)
+        {
+            return Convert.ToInt32(Scalar(connection, "SELECT COUNT(*) FROM " + table + " WHERE " + where));
+        }
+
+        // the button pressed (btnNew, or btnEdit on the ticked row), the fields typed in that order, then Save
+        public static void Enter(Form form, string button, params (string name, string text)[] fields)
+        {
+            Click(form, button);
+            foreach (var field in fields) Find<TextEdit>(form, field.name).Text = field.text;
+            Click(form, "btnSave");
+        }
+
+        // the row ticked and deleted, the confirmation answered Yes
+        public static void Delete(Form form, string gridName, int row)
+        {
+            ClickCell(form, gridName, row);
+            Answer("Yes", "OK");
+            Click(form, "btnDelete");
+            Assert.Equal(new[] { "Are you sure you want to delete this record?", "Delete successfully." }, Messages);
+        }
+
+        // the controls that the form's validation provider flags
+        public static IList<Control> Invalid(Form form)
+        {
+            FieldInfo provider = null;
+            for (Type type = form.GetType(); provider == null; type = type.BaseType)
+                provider = type.GetField("dxValidationProvider1", BindingFlags.NonPublic | BindingFlags.Instance);
+            return ((DXValidationProvider)provider.GetValue(form)).GetInvalidControls();
         }
 
         // a user's left click on a grid cell (the tick column is column 0)

@@ -1,10 +1,8 @@
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using SolvoRio.Library.DBComponents;
 using SolvoRio.Manifest_System;
 using SolvoRio.UpdateManager.Update_Notification;
 using Xunit;
@@ -13,21 +11,13 @@ namespace Tests
 {
     public class UpdateManagerTests
     {
-        static void SystemDB(string sql)
-        {
-            DBMethods db = new DBMethods();
-            db.OpenDBConnection("SystemDB");
-            new SqlCommand(sql, db.MSSQLConnection).ExecuteNonQuery();
-            db.MSSQLConnection.Close();
-        }
-
         // {0}: the running version, as MainForm's title shows it
         [Theory]
         [InlineData("0.9.0.0", "MANIFEST is up to date (version {0}).")]
         [InlineData("99.1.0.0", "Version 99.1.0.0 of MANIFEST is available (running: {0}).\nUse Maintenance > Update Manager to update.")]
         public void PanelTellsWhetherANewerVersionIsRecorded(string recorded, string expected)
         {
-            SystemDB("INSERT INTO SYSTEM_VERSION (SYSTEM_ID, VERSION) VALUES ('MANIFEST', '" + recorded + "')");
+            Ui.Scalar("SystemDB", "INSERT INTO SYSTEM_VERSION (SYSTEM_ID, VERSION) VALUES ('MANIFEST', '" + recorded + "')");
             try
             {
                 Ui.Run(() =>
@@ -40,7 +30,7 @@ namespace Tests
             }
             finally
             {
-                SystemDB("DELETE FROM SYSTEM_VERSION WHERE SYSTEM_ID = 'MANIFEST'");
+                Ui.Scalar("SystemDB", "DELETE FROM SYSTEM_VERSION WHERE SYSTEM_ID = 'MANIFEST'");
             }
         }
 
@@ -62,7 +52,7 @@ namespace Tests
             {
                 MainForm main = Ui.Start();
                 Ui.Answer("Yes");
-                main.Ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().First(i => i.Name == "barButtonItem_UpdateManager").PerformClick();
+                Ui.Open(main, "barButtonItem_UpdateManager");
                 Process updater = Process.GetProcesses().Single(p => IsChild(p) && CommandLine(p).Any(a => a.EndsWith("RAUpdate_MainShell.exe")));
                 try
                 {
