@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
 using SolvoRio.Manifest_System;
 using SolvoRio.Manifest_System.System_Setting;
 using Xunit;
@@ -54,6 +55,15 @@ namespace Tests
                     string[] shown = null;
                     InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(Margins).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
                     Assert.Equal(new[] { printer == "" ? "(Default printer)" : printer, "11", "22", "33", "44" }, shown);
+
+                    // the report prints with them
+                    ReportTests.Seed();
+                    Form reports = Ui.Open(main, "barButtonItem_BL_Print");
+                    ReportTests.Tick(reports, "RPT-1");
+                    Ui.Click(reports, "btnPreview");
+                    XtraReport report = Assert.Single(ReportTests.Previews()).Report;
+                    Assert.Equal(printer, report.PrinterName);
+                    Assert.Equal(new System.Drawing.Printing.Margins(11, 22, 33, 44), report.Margins);
                 });
             }
             finally

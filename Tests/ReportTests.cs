@@ -12,7 +12,7 @@ namespace Tests
         static bool seeded;
 
         // three BLs of one voyage, with the reference rows that name their traders, ports, vessel, origin and package
-        static void Seed()
+        internal static void Seed()
         {
             if (seeded) return;
             seeded = true;
@@ -42,12 +42,12 @@ namespace Tests
             return Ui.Open(Ui.Start(), itemName);
         }
 
-        static void Tick(Form form, string jobNo)
+        internal static void Tick(Form form, string jobNo)
         {
             Ui.ClickCell(form, "gridBLListing", Ui.RowOf(form, "gridBLListing", "JOB_NO", jobNo));
         }
 
-        static PrintPreviewFormEx[] Previews()
+        internal static PrintPreviewFormEx[] Previews()
         {
             return Application.OpenForms.OfType<PrintPreviewFormEx>().ToArray();
         }
