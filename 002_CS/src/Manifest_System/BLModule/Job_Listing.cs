@@ -11,7 +11,6 @@ namespace SolvoRio.Manifest_System.EntriesModule
     // Bill of Lading / Integrated Shipping Document entries: the BL_ITEMS jobs of the branch, kept through BL_BaseClass.
     public partial class Job_Listing : DevExpress.XtraEditors.XtraForm
     {
-        private int[] mPointer = new int[1];
         private DataSet DBDataset = new DataSet();
         private DataSet LookupDataset = new DataSet();
         private SQLHelper DBConnect = new SQLHelper();
@@ -94,14 +93,10 @@ namespace SolvoRio.Manifest_System.EntriesModule
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            DataRow[] _drc = DBDataset.Tables[sTableName].Select("SELECT ='true'");
-            if (_drc.Length == 0)
-            {
-                MessageBox.Show("No Record Selected", "Edit");
-                return;
-            }
-            BLItem_Info.Branch = _drc[0]["BRANCH"].ToString();
-            BLItem_Info.Job_No = _drc[0]["JOB_NO"].ToString();
+            DataRow drc = DBConnect.TickedRow(DBDataset.Tables[sTableName], "Edit");
+            if (drc == null) return;
+            BLItem_Info.Branch = drc["BRANCH"].ToString();
+            BLItem_Info.Job_No = drc["JOB_NO"].ToString();
             SaveToInputFields(BLClass.GetRecord_BLItems(BLItem_Info, DBDataset));
             BLItemGroup.Enabled = true;
             TxtJobNo.Enabled = false;
@@ -112,17 +107,8 @@ namespace SolvoRio.Manifest_System.EntriesModule
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            DataRow[] _drc = DBDataset.Tables[sTableName].Select("SELECT ='true'");
-            if (_drc.Length == 0)
-            {
-                MessageBox.Show("No Record Selected", "Delete");
-                return;
-            }
-            if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
-                return;
-            _drc[0].Delete();
-            if (BLClass.UpdateBLItemsRecord(ref DBDataset, DBConnect))
-                MessageBox.Show("Delete successfully.", "Delete");
+            DataRow drc = DBConnect.TickedRow(DBDataset.Tables[sTableName], "Delete");
+            if (drc == null || !DBConnect.DeleteRecord(drc, () => BLClass.UpdateBLItemsRecord(ref DBDataset, DBConnect))) return;
             LoadJobListing();
             InitInputFields();
         }
@@ -143,12 +129,8 @@ namespace SolvoRio.Manifest_System.EntriesModule
                 return;
             }
             SaveInputFields();
-            if (FormEntryMode == "NEW" && BLClass.GetRecord_BLItems(BLItem_Info, DBDataset).Job_No != "")
-            {
-                MessageBox.Show("Job No already exists.", "Save");
-                TxtJobNo.Focus();
-                return;
-            }
+            if (FormEntryMode == "NEW"
+                && DBConnect.RecordExists(sTableName, new[] { "BRANCH", "JOB_NO" }, new[] { BLItem_Info.Branch, BLItem_Info.Job_No }, "Job No already exists.", TxtJobNo)) return;
             bool bRet = BLClass.SaveBLItemsRecord(ref DBDataset, DBConnect, BLItem_Info);
             LoadJobListing();
             if (bRet) btnCancel_Click(sender, e);
@@ -363,11 +345,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
 
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            int rowIndex = this.gridView1.FocusedRowHandle;
-            DataRow drc = this.gridView1.GetDataRow(mPointer[0]);
-            if (mPointer[0] != rowIndex && drc != null) drc["SELECT"] = false;
-            mPointer[0] = rowIndex;
-            drc = this.gridView1.GetDataRow(rowIndex);
+            DataRow drc = DBConnect.TickOnly(gridView1.GetDataRow(gridView1.FocusedRowHandle));
             if (drc != null) SaveToInputFields(BLClass.UpdateFieldName_BL(drc));
         }
 

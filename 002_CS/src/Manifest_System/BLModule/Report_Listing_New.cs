@@ -63,12 +63,8 @@ namespace SolvoRio.Manifest_System.EntriesModule
         // The report of the ticked BLs, with the printer and margins of the user settings; null when none is ticked.
         private XtraReport LoadReport(string sCaption)
         {
-            DataRow[] drTicked = DBDataset.Tables[sTableName].Select("SELECT ='true'");
-            if (drTicked.Length == 0)
-            {
-                MessageBox.Show("No Record Selected", sCaption);
-                return null;
-            }
+            DataRow[] drTicked = sql.TickedRows(DBDataset.Tables[sTableName], sCaption);
+            if (drTicked == null) return null;
             string sReportTable = DocType == "MANIFEST" ? "MANIFEST" : "BL_HEADER";
             DataTable dtInput = DBDataset.Tables[sTableName].Clone();
             dtInput.TableName = sReportTable;

@@ -52,38 +52,49 @@ namespace SolvoRio.StdLib.DBBaseHelper
             }
         }
 
-        // The row ticked in the listing's SELECT column; when none is ticked, says so under the caption and gives null.
-        public DataRow TickedRow(DataTable dt, string sCaption)
+        // The rows ticked in the listing's SELECT column; when none is ticked, says so under the caption and gives null.
+        public DataRow[] TickedRows(DataTable dt, string sCaption)
         {
             DataRow[] drc = dt.Select("SELECT ='true'");
-            if (drc.Length > 0) return drc[0];
+            if (drc.Length > 0) return drc;
             MessageBox.Show("No Record Selected", sCaption);
             return null;
         }
 
-        // Leaves the row the only one ticked in its listing (ticks are not changes to write).
+        // The row ticked in the listing (one at a time), or null as TickedRows.
+        public DataRow TickedRow(DataTable dt, string sCaption)
+        {
+            return TickedRows(dt, sCaption)?[0];
+        }
+
+        // Leaves the row, when there is one, the only one ticked in its listing (ticks are not changes to write).
         public DataRow TickOnly(DataRow row)
         {
+            if (row == null) return null;
             foreach (DataRow other in row.Table.Select("SELECT ='true'")) if (other != row) other["SELECT"] = false;
             row.Table.AcceptChanges();
             return row;
         }
 
-        // True, after saying so with the message, when the database table already holds the key's value.
-        public bool RecordExists(string sDBTableName, string sKey, string sValue, string sMessage)
+        // True, after saying so with the message and focusing the key's editor, when the database table already
+        // holds a row of the keys' values.
+        public bool RecordExists(string sDBTableName, string[] sKeys, string[] sValues, string sMessage, Control ctlKey)
         {
-            if (!FetchRecord("SELECT COUNT(" + sKey + ") FROM " + sDBTableName + " WHERE " + sKey + " = '" + sValue.Replace("'", "''") + "'")) return false;
+            string sWhere = "";
+            for (int i = 0; i < sKeys.Length; i++) sWhere += (i == 0 ? " WHERE " : " AND ") + sKeys[i] + " = '" + sValues[i].Replace("'", "''") + "'";
+            if (!FetchRecord("SELECT COUNT(*) FROM " + sDBTableName + sWhere)) return false;
             MessageBox.Show(sMessage, "Save");
+            ctlKey.Focus();
             return true;
         }
 
-        // Deletes the row from the database table once the user confirms it.
-        public bool DeleteRecord(DataSet TableDataset, string sTableName, string sDBTableName, DataRow row, string[] sFields, string[] sKeys)
+        // Once the user confirms it, deletes the row and writes that through fnWrite, saying when it is done;
+        // false when the user does not confirm.
+        public bool DeleteRecord(DataRow row, Func<bool> fnWrite)
         {
             if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)) return false;
             row.Delete();
-            if (!UpdateTable(TableDataset, sTableName, sDBTableName, sFields, sKeys)) return false;
-            MessageBox.Show("Delete successfully.", "Delete");
+            if (fnWrite()) MessageBox.Show("Delete successfully.", "Delete");
             return true;
         }
 

@@ -1,16 +1,10 @@
-using SolvoRio.StdLib.AccessRight;
-
 namespace SolvoRio.StdLib.MasterTables
 {
     public class frmCustomStation2 : frmStd2Column
     {
-        public AccessRights accessRight = new AccessRights();
-
         public frmCustomStation2()
         {
             SetTable("CUSTOMS_STATION", "CODE", "DESCRIPTION", 5, 35, "Customs Station Maintenance");
         }
-
-        protected override AccessRights Rights { get { return accessRight; } }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using SolvoRio.StdLib.AccessRight;
@@ -42,9 +41,9 @@ namespace SolvoRio.StdLib.MasterTables
         }
 
         // New, Edit and Delete are allowed by these rights (all, when there are none)
-        protected virtual AccessRights Rights { get { return null; } }
+        public AccessRights accessRight;
         // written as the row's USER_ID on save, when there is one
-        protected virtual string UserID { get { return null; } }
+        public string user;
 
         // The table's fields and keys, from what the caller set.
         protected virtual void Configure()
@@ -99,7 +98,7 @@ namespace SolvoRio.StdLib.MasterTables
 
         private void SetButtonONoff(bool bEnable)
         {
-            AccessRights rights = Rights;
+            AccessRights rights = accessRight;
             btnNew.Enabled = bEnable && (rights == null || rights.New == 1);
             btnEdit.Enabled = bEnable && (rights == null || rights.Edit == 1);
             btnDelete.Enabled = bEnable && (rights == null || rights.Delete == 1);
@@ -116,13 +115,6 @@ namespace SolvoRio.StdLib.MasterTables
             if (ExtraField != "") ExtraEdit.EditValue = dr == null ? "" : dr[ExtraField].ToString().Trim();
         }
 
-        private DataRow TickedRow(string sAction)
-        {
-            DataRow[] _drc = DBDataset.Tables[SetTableName].Select("SELECT = 'true'");
-            if (_drc.Length == 0) MessageBox.Show("No Record Selected", sAction);
-            return _drc.Length == 0 ? null : _drc[0];
-        }
-
         private void btnNew_Click(object sender, EventArgs e)
         {
             FormEntryMode = "NEW";
@@ -134,7 +126,7 @@ namespace SolvoRio.StdLib.MasterTables
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            EditRow = TickedRow("Edit");
+            EditRow = sql.TickedRow(DBDataset.Tables[SetTableName], "Edit");
             if (EditRow == null) return;
             FormEntryMode = "EDIT";
             ShowRecord(EditRow);
@@ -145,12 +137,8 @@ namespace SolvoRio.StdLib.MasterTables
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            DataRow drc = TickedRow("Delete");
-            if (drc == null) return;
-            if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
-                return;
-            drc.Delete();
-            if (UpdateDBTable()) MessageBox.Show("Delete successfully.", "Delete");
+            DataRow drc = sql.TickedRow(DBDataset.Tables[SetTableName], "Delete");
+            if (drc == null || !sql.DeleteRecord(drc, UpdateDBTable)) return;
             ShowRecord(null);
             LoadListing();
         }
@@ -165,7 +153,7 @@ namespace SolvoRio.StdLib.MasterTables
             if (ExtraField != "") drc[ExtraField] = Convert.ToString(ExtraEdit.EditValue).Trim();
             if (FixedField != "") drc[FixedField] = FixedValue;
             drc["LAST_UPDATE"] = DateTime.Now;
-            if (UserID != null) drc["USER_ID"] = UserID;
+            if (user != null) drc["USER_ID"] = user;
             if (FormEntryMode == "NEW") dt.Rows.Add(drc);
             if (!UpdateDBTable()) return;
             ShowRecord(null);
@@ -178,24 +166,15 @@ namespace SolvoRio.StdLib.MasterTables
             List<string> fields = new List<string>(new string[] { CodeField, DescField, "LAST_UPDATE" });
             if (ExtraField != "") fields.Add(ExtraField);
             if (FixedField != "") fields.Add(FixedField);
-            if (UserID != null) fields.Add("USER_ID");
+            if (user != null) fields.Add("USER_ID");
             return sql.UpdateTable(DBDataset, SetTableName, SetTableName, fields.ToArray(), Keys);
         }
 
-        // A new record's key that the table already holds is refused.
+        // A new record's key (the code, and the fixed field's value) that the table already holds is refused.
         private bool CheckRecordExist()
         {
-            if (FormEntryMode == "EDIT") return false;
-            string sWhere = "";
-            foreach (string sKey in Keys)
-            {
-                string sValue = string.Equals(sKey, FixedField, StringComparison.OrdinalIgnoreCase) ? FixedValue : TxtCode.Text.Trim();
-                sWhere += (sWhere == "" ? " WHERE " : " AND ") + sKey + " = '" + sValue.Replace("'", "''") + "'";
-            }
-            if (!sql.FetchRecord("SELECT COUNT(*) FROM " + SetTableName + sWhere)) return false;
-            MessageBox.Show("Code already exists.", "Save");
-            TxtCode.Focus();
-            return true;
+            string[] sValues = Array.ConvertAll(Keys, sKey => string.Equals(sKey, FixedField, StringComparison.OrdinalIgnoreCase) ? FixedValue : TxtCode.Text.Trim());
+            return FormEntryMode == "NEW" && sql.RecordExists(SetTableName, Keys, sValues, "Code already exists.", TxtCode);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -212,11 +191,8 @@ namespace SolvoRio.StdLib.MasterTables
         // A ticked row is the only one ticked, and is shown in the input fields.
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            DataRow drc = gridView1.GetDataRow(gridView1.FocusedRowHandle);
-            if (drc == null) return;
-            foreach (DataRow dr in DBDataset.Tables[SetTableName].Rows)
-                if (dr != drc && dr["SELECT"] is bool && (bool)dr["SELECT"]) dr["SELECT"] = false;
-            ShowRecord(drc);
+            DataRow drc = sql.TickOnly(gridView1.GetDataRow(gridView1.FocusedRowHandle));
+            if (drc != null) ShowRecord(drc);
         }
     }
 }

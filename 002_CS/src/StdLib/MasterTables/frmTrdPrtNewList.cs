@@ -113,20 +113,16 @@ namespace SolvoRio.StdLib.MasterTables
             DataRow dr = sql.TickedRow(DBDataset.Tables[sTableName], "Delete");
             if (dr == null) return;
             ShowRecord(dr);
-            sql.DeleteRecord(DBDataset, sTableName, sTableName, dr, sFields, new[] { "TRADER" });
+            sql.DeleteRecord(dr, () => sql.UpdateTable(DBDataset, sTableName, sTableName, sFields, new[] { "TRADER" }));
             InitInputFields();
             LoadTraderTable();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!dxValidationProvider1.Validate()) return;
             string mTrader = TxtTrader.Text.Trim();
-            if (FormEntryMode == "NEW" && sql.RecordExists(sTableName, "TRADER", mTrader, "Trader Code already exists."))
-            {
-                TxtTrader.Focus();
-                return;
-            }
+            if (!dxValidationProvider1.Validate()
+                || FormEntryMode == "NEW" && sql.RecordExists(sTableName, new[] { "TRADER" }, new[] { mTrader }, "Trader Code already exists.", TxtTrader)) return;
             DataTable dt = DBDataset.Tables[sTableName];
             DataRow drc = FormEntryMode == "NEW" ? dt.NewRow() : dt.Select("SELECT ='true'")[0];
             drc["TRADER"] = mTrader;

@@ -1,13 +1,11 @@
 using System.Data;
 using SolvoRio.Manifest_System.EntriesModule;
-using SolvoRio.StdLib.AccessRight;
 
 namespace SolvoRio.StdLib.MasterTables
 {
     // Vessel IDs, with the vessel's nationality: a country code picked from COUNTRY.
     public partial class frmVesselID2 : frmStd2Column
     {
-        public AccessRights accessRight = new AccessRights();
         private DataSet CountryDataset = new DataSet();
 
         public frmVesselID2()
@@ -20,8 +18,6 @@ namespace SolvoRio.StdLib.MasterTables
             lblDesc2.Text = "Nationality :";
             gridDesc2.Caption = "Nationality";
         }
-
-        protected override AccessRights Rights { get { return accessRight; } }
 
         protected override void ListLoaded(DataTable dt)
         {

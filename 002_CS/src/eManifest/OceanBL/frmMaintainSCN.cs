@@ -103,20 +103,16 @@ namespace SolvoRio.eManifest.OceanBL
             DataRow dr = sql.TickedRow(DBDataset.Tables[sTableName], "Delete");
             if (dr == null) return;
             ShowRecord(dr);
-            sql.DeleteRecord(DBDataset, sTableName, sTableName, dr, sFields, new[] { "SCN_No" });
+            sql.DeleteRecord(dr, () => sql.UpdateTable(DBDataset, sTableName, sTableName, sFields, new[] { "SCN_No" }));
             InitInputFields();
             LoadSCNTable();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!dxValidationProvider1.Validate()) return;
             string mSCNNo = TxtSCNNo.Text.Trim();
-            if (FormEntryMode == "NEW" && sql.RecordExists(sTableName, "SCN_No", mSCNNo, "SCN No. already exists."))
-            {
-                TxtSCNNo.Focus();
-                return;
-            }
+            if (!dxValidationProvider1.Validate()
+                || FormEntryMode == "NEW" && sql.RecordExists(sTableName, new[] { "SCN_No" }, new[] { mSCNNo }, "SCN No. already exists.", TxtSCNNo)) return;
             DataTable dt = DBDataset.Tables[sTableName];
             DataRow drc = FormEntryMode == "NEW" ? dt.NewRow() : dt.Select("SELECT ='true'")[0];
             drc["SCN_No"] = mSCNNo;

@@ -24,7 +24,6 @@ namespace SolvoRio.eManifest.OceanBL
         private DataSet DBDataset = new DataSet();
         private DataSet RefDataset = new DataSet();
         private string FormEntryMode = "NEW";
-        private int[] mPointer = new int[1];
         private DataRow EditRow;
         // the OCEAN_BL field that each editor holds
         private Dictionary<string, BaseEdit> InputFields;
@@ -108,14 +107,9 @@ namespace SolvoRio.eManifest.OceanBL
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            DataRow[] _drc = DBDataset.Tables[sTableName].Select("SELECT ='true'");
-            if (_drc.Length == 0)
-            {
-                MessageBox.Show("No Record Selected", "Edit");
-                return;
-            }
+            EditRow = sql.TickedRow(DBDataset.Tables[sTableName], "Edit");
+            if (EditRow == null) return;
             FormEntryMode = "EDIT";
-            EditRow = _drc[0];
             SaveToInputFields(EditRow);
             SetButtonONoff(false);
             TxtJobNo.Enabled = false;
@@ -123,23 +117,17 @@ namespace SolvoRio.eManifest.OceanBL
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            DataRow[] _drc = DBDataset.Tables[sTableName].Select("SELECT ='true'");
-            if (_drc.Length == 0)
-            {
-                MessageBox.Show("No Record Selected", "Delete");
-                return;
-            }
-            if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
-                return;
-            foreach (DataRow drc in _drc) drc.Delete();
-            if (UpdateBLTable()) MessageBox.Show("Delete successfully.", "Delete");
+            DataRow drc = sql.TickedRow(DBDataset.Tables[sTableName], "Delete");
+            if (drc == null || !sql.DeleteRecord(drc, UpdateBLTable)) return;
             InitInputFields();
             LoadBLTable();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!dxValidationProvider1.Validate() || CheckRecordExist() || !SaveBLRecord()) return;
+            if (!dxValidationProvider1.Validate()
+                || FormEntryMode == "NEW" && sql.RecordExists(sTableName, new[] { "JOB_NO" }, new[] { TxtJobNo.Text.Trim() }, "Job No already exists.", TxtJobNo)
+                || !SaveBLRecord()) return;
             InitInputFields();
             SetButtonONoff(true);
         }
@@ -176,16 +164,6 @@ namespace SolvoRio.eManifest.OceanBL
         {
             foreach (KeyValuePair<string, BaseEdit> field in InputFields)
                 field.Value.EditValue = dr[field.Key] is string sValue && !(field.Value is LookUpEdit) ? sValue.Trim() : dr[field.Key];
-        }
-
-        private bool CheckRecordExist()
-        {
-            if (FormEntryMode == "EDIT") return false;
-            string mJobNo = TxtJobNo.Text.Trim().Replace("'", "''");
-            if (!sql.FetchRecord("SELECT COUNT(JOB_NO) FROM " + sTableName + " WHERE JOB_NO = '" + mJobNo + "'")) return false;
-            MessageBox.Show("Job No already exists.", "Save");
-            TxtJobNo.Focus();
-            return true;
         }
 
         private bool SaveBLRecord()
@@ -246,11 +224,7 @@ namespace SolvoRio.eManifest.OceanBL
         // one ticked row at a time; its BL is shown
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            int rowIndex = gridView1.FocusedRowHandle;
-            DataRow drc = gridView1.GetDataRow(mPointer[0]);
-            if (mPointer[0] != rowIndex && drc != null) drc["SELECT"] = false;
-            mPointer[0] = rowIndex;
-            SaveToInputFields(gridView1.GetDataRow(rowIndex));
+            SaveToInputFields(sql.TickOnly(gridView1.GetDataRow(gridView1.FocusedRowHandle)));
         }
     }
 }
