@@ -64,6 +64,7 @@ namespace Tests
                 Ui.Click(form, "btnNew");
                 Ui.Find<TextEdit>(form, "TxtJobNo").Text = job;
                 Ui.Find<TextEdit>(form, "TxtBLNo").Text = "BL-1";
+                Ui.Find<TextEdit>(form, "TxtSCNNo").Text = "SCN0001";
                 Pick(form, "TxtExCode", "JLEXP");
                 Assert.Equal(new[] { "EXPORTER SDN BHD", "LOT 1", "JALAN 2", "KLANG" },
                     new[] { "TxtExName", "TxtExAddress1", "TxtExAddress2", "TxtExAddress3" }.Select(n => TextOf(form, n)));
@@ -88,8 +89,8 @@ namespace Tests
                 form = Ui.Open(main, item);
                 Ui.ClickCell(form, "gridJobListing", RowOf(form, job));
                 Ui.Click(form, "btnEdit");
-                Assert.Equal(new[] { "BL-1", "EXPORTER SDN BHD", "AGENT PTE LTD", "MV TESTER", "12", "12 CARTONS OF PARTS", "15/03/2024" },
-                    new[] { "TxtBLNo", "TxtExName", "TxtDeliveryName", "TxtVesselName", "TxtPackQty", "TxtDescription", "TxtDepartDate" }.Select(n => TextOf(form, n)));
+                Assert.Equal(new[] { "BL-1", "SCN0001", "EXPORTER SDN BHD", "AGENT PTE LTD", "MV TESTER", "12", "12 CARTONS OF PARTS", "15/03/2024" },
+                    new[] { "TxtBLNo", "TxtSCNNo", "TxtExName", "TxtDeliveryName", "TxtVesselName", "TxtPackQty", "TxtDescription", "TxtDepartDate" }.Select(n => TextOf(form, n)));
                 Assert.Equal("JLPRT", Convert.ToString(Ui.Find<LookUpEdit>(form, "TxtLoadPort").EditValue).Trim());
                 Ui.Find<TextEdit>(form, "TxtBLNo").Text = "BL-2";
                 Ui.Click(form, "btnSave");

@@ -420,6 +420,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
             dr["Vessel_Name2"] = BLItems_Info.Vessel_Name2;
             dr["No_of_CT"] = BLItems_Info.No_of_CT;
             dr["Freight_Charges"] = BLItems_Info.Freight_Charges;
+            dr["SCN_No"] = BLItems_Info.SCN_No;
 
             //new fields2///
             dr["Principal_Code"] = BLItems_Info.Principal_Code;
