@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
 # ./run.sh test [xunit options, e.g. -class Tests.UserAccountTests] : builds the program and runs its tests
 # ./run.sh start : builds and starts the program (under Xvfb when there is no display)
-# Both install what is missing (Mono, Xvfb, PostgreSQL), start PostgreSQL with the program's schema and the
-# SQL Server stand-in (stubs/SqlServer) on this machine, and stop them when they end.
+# Both install what is missing (Mono, Xvfb, PostgreSQL, CUPS), start PostgreSQL with the program's schema and the
+# SQL Server stand-in (stubs/SqlServer) on this machine, and stop them when they end; CUPS, the printer's
+# stand-in, is started when it is not running and keeps running.
 set -euo pipefail
 cd "$(dirname "$0")"
 mode=${1:-start}
@@ -11,6 +12,9 @@ missing=()
 command -v mono >/dev/null || missing+=(mono-devel)
 command -v xvfb-run >/dev/null || missing+=(xvfb xauth)
 ls /usr/lib/postgresql/*/bin/initdb >/dev/null 2>&1 || missing+=(postgresql)
+command -v cupsd >/dev/null || missing+=(cups)
+[ -e /usr/lib/cups/backend/cups-pdf ] || missing+=(printer-driver-cups-pdf)
+command -v pdftotext >/dev/null || missing+=(poppler-utils)
 if [ ${#missing[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${missing[@]}" >/dev/null
 fi
@@ -43,6 +47,16 @@ port=$(grep -o '127\.0\.0\.1,[0-9]*' App.config | head -1 | cut -d, -f2)
 dotnet stubs/SqlServer/bin/out/SqlServer.dll "$port" "Host=$pg;Username=postgres;Database=postgres;Pooling=false" &
 standin=$!
 for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
+
+# the printer's stand-in: CUPS with one cups-pdf queue, which writes each printed job as a PDF under ~/PDF
+cups_up() { lpstat -r 2>/dev/null | grep -q "is running"; }
+if ! cups_up; then
+  cupsd
+  for _ in $(seq 100); do cups_up && break; sleep 0.1; done
+fi
+if ! lpstat -v 2>/dev/null | grep -q .; then
+  lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null && lpadmin -d PDF
+fi
 
 # the program was written for dd/MM/yyyy regional settings
 display() { export LANG=en_GB.UTF-8; if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }

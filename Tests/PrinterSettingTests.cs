@@ -39,7 +39,8 @@ namespace Tests
                     {
                         ComboBoxEdit printers = Ui.Find<ComboBoxEdit>(dialog, "cmbPrinter");
                         printers.SelectedIndex = printers.Properties.Items.Count - 1;
-                        printer = printers.SelectedIndex > 0 ? printers.Text : "";
+                        printer = printers.Text;
+                        Assert.Equal("PDF", printer);
                         for (int i = 0; i < 4; i++) Ui.Find<TextEdit>(dialog, Margins[i]).Text = (11 * (i + 1)).ToString();
                         Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "1/2";
                         Ui.Answer("OK");
@@ -54,7 +55,7 @@ namespace Tests
                     Assert.Equal(new object[] { printer, 11, 22, 33, 44 }, Names.Select(n => Settings[n]).ToArray());
                     string[] shown = null;
                     InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(Margins).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
-                    Assert.Equal(new[] { printer == "" ? "(Default printer)" : printer, "11", "22", "33", "44" }, shown);
+                    Assert.Equal(new[] { printer, "11", "22", "33", "44" }, shown);
 
                     // the report prints with them
                     ReportTests.Seed();

@@ -1,6 +1,10 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using Xunit;
@@ -108,17 +112,43 @@ namespace Tests
             });
         }
 
-        [Fact]
-        public void PrintingWithoutAPrinterReportsThePrinterError()
+        // the PDFs that the printer's stand-in (CUPS with cups-pdf) writes, one per printed job
+        static string[] Printed()
         {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+        }
+
+        static string Run(string program, string arguments)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        [Theory]
+        [InlineData("barButtonItem_ManifestReport", "MANIFEST", "Vessel: MV REPORT STAR", "SCN No: RPTSCN", "B/L No", "OBL-RPT-1", "SHIPPER SDN BHD", "RUBBER GLOVES")]
+        [InlineData("barButtonItem_BL_Print", "BILL OF LADING", "Shipper", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES", "Signed for the Carrier")]
+        [InlineData("barButtonItem_ISD_Print", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES")]
+        public void PrintingATickedBLPutsThePreviewedPageOnThePrinter(string itemName, params string[] shown)
+        {
+            string[] before = Printed();
             Ui.Run(() =>
             {
-                Form form = OpenReport("barButtonItem_ManifestReport");
+                Form form = OpenReport(itemName);
                 Tick(form, "RPT-1");
                 Ui.Click(form, "btnPrint");
-                Assert.Equal(new[] { "No printers are installed." }, Ui.Messages);
+                Assert.Empty(Ui.Messages);
                 Assert.Empty(Previews());
             });
+            for (int wait = 0; wait < 600 && (Printed().Length == before.Length || Run("lpstat", "-o") != ""); wait++) Thread.Sleep(100);
+            string pdf = Assert.Single(Printed().Except(before));
+            Assert.Equal("1", Run("pdfinfo", pdf).Split('\n').Single(l => l.StartsWith("Pages:")).Split(' ').Last());
+            string text = Regex.Replace(Run("pdftotext", "-layout \"" + pdf + "\" -"), @"\s+", " ");
+            foreach (string label in shown) Assert.Contains(label, text);
         }
     }
 }

@@ -166,7 +166,13 @@ namespace DevExpress.XtraReports.UI
                 document.DefaultPageSettings.Margins = Margins;
                 Pager pager = null;
                 document.BeginPrint += (s, e) => pager = new Pager(this);
-                document.PrintPage += (s, e) => e.HasMorePages = pager.Page(e.Graphics, e.MarginBounds);
+                document.PrintPage += (s, e) =>
+                {
+                    // hundredths of an inch for text as well as lines (Mono places text in points in Display units)
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ScaleTransform(0.72f, 0.72f);
+                    e.HasMorePages = pager.Page(e.Graphics, e.MarginBounds);
+                };
                 document.Print();
             }
         }
