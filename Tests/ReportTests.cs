@@ -15,7 +15,8 @@ namespace Tests
     {
         static bool seeded;
 
-        // three BLs of one voyage, with the reference rows that name their traders, ports, vessel, origin and package
+        // three BLs of one voyage and one of another, with the reference rows that name their traders, ports, vessels,
+        // origin and package
         internal static void Seed()
         {
             if (seeded) return;
@@ -24,12 +25,13 @@ namespace Tests
                 "INSERT INTO PORT (CODE, DESCRIPTION) VALUES ('RPLOA', 'PORT KLANG'), ('RPDIS', 'SINGAPORE'), ('RPDST', 'JAKARTA');" +
                 "INSERT INTO COUNTRY (CODE, DESCRIPTION) VALUES ('R1', 'MALAYSIA'), ('R2', 'CHINA');" +
                 "INSERT INTO Package (CODE, DESCRIPTION) VALUES ('R1', 'CARTONS');" +
-                "INSERT INTO VESSEL_ID (VSL_ID, VSL_DESC, NATIONALITY) VALUES ('RPTVSL', 'MV REPORT STAR', 'R1');" +
+                "INSERT INTO VESSEL_ID (VSL_ID, VSL_DESC, NATIONALITY) VALUES ('RPTVSL', 'MV REPORT STAR', 'R1'), ('RPTVSL2', 'MV KLANG EXPRESS', 'R1');" +
                 "INSERT INTO TRADER (TRADER, NAME, ADD_1, CATEGORY) VALUES ('RPTSHIP', 'SHIPPER SDN BHD', '1 SHIPPER ROAD', '1')," +
                 " ('RPTCONS', 'CONSIGNEE PTE LTD', '2 CONSIGNEE ROAD', '1'), ('RPTNOTI', 'NOTIFY CO', '3 NOTIFY ROAD', '1')," +
                 " ('RPTAGNT', 'AGENT LINES', '4 AGENT ROAD', '3')");
             Ui.Scalar("SystemDB",
-                "INSERT INTO SCN (SCN_No, Vessel_ID, Voy_No, ETA, ATA) VALUES ('RPTSCN', 'RPTVSL', 'V042', '2026-12-01', '2026-12-02');" +
+                "INSERT INTO SCN (SCN_No, Vessel_ID, Voy_No, ETA, ATA) VALUES ('RPTSCN', 'RPTVSL', 'V042', '2026-12-01', '2026-12-02')," +
+                " ('RPTSCN2', 'RPTVSL2', 'V077', '2026-12-20', '2026-12-21');" +
                 "INSERT INTO OCEAN_BL (JOB_NO, Ocean_BL, SCN_No, Load_Port, Discharge_Port, Dest_Port, Origin, L_CODE, O_CODE," +
                 " N_CODE, S_CODE, Item_No, ITM_MARK, ITM_DESC, ITM_GROSS, ITM_MEASURE, ITM_PACK_QTY, ITM_PACK_TYPE, Issue_Date)" +
                 " VALUES ('RPT-1', 'OBL-RPT-1', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
@@ -37,7 +39,9 @@ namespace Tests
                 " ('RPT-2', 'OBL-RPT-2', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
                 " 'RPTAGNT', 2, 'N/M', 'LATEX', 500, 1, 7, 'R1', '2026-12-03')," +
                 " ('RPT-3', 'OBL-RPT-3', 'RPTSCN', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
-                " 'RPTAGNT', 3, 'N/M', 'RUBBER', 10, 1, 1, 'R1', '2026-12-03')");
+                " 'RPTAGNT', 3, 'N/M', 'RUBBER', 10, 1, 1, 'R1', '2026-12-03')," +
+                " ('RPT-4', 'OBL-RPT-4', 'RPTSCN2', 'RPLOA', 'RPDIS', 'RPDST', 'R2', 'RPTCONS', 'RPTSHIP', 'RPTNOTI'," +
+                " 'RPTAGNT', 1, 'N/M', 'PALM OIL', 900, 3, 2, 'R1', '2026-12-03')");
         }
 
         static Form OpenReport(string itemName)
@@ -129,26 +133,43 @@ namespace Tests
             }
         }
 
-        [Theory]
-        [InlineData("barButtonItem_ManifestReport", "MANIFEST", "Vessel: MV REPORT STAR", "SCN No: RPTSCN", "B/L No", "OBL-RPT-1", "SHIPPER SDN BHD", "RUBBER GLOVES")]
-        [InlineData("barButtonItem_BL_Print", "BILL OF LADING", "Shipper", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES", "Signed for the Carrier")]
-        [InlineData("barButtonItem_ISD_Print", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES")]
-        public void PrintingATickedBLPutsThePreviewedPageOnThePrinter(string itemName, params string[] shown)
+        // prints the ticked BLs of a report and returns the text of each page that reaches the printer
+        static string[] PrintedPages(string itemName, params string[] jobs)
         {
             string[] before = Printed();
             Ui.Run(() =>
             {
                 Form form = OpenReport(itemName);
-                Tick(form, "RPT-1");
+                foreach (string job in jobs) Tick(form, job);
                 Ui.Click(form, "btnPrint");
                 Assert.Empty(Ui.Messages);
                 Assert.Empty(Previews());
             });
             for (int wait = 0; wait < 600 && (Printed().Length == before.Length || Run("lpstat", "-o") != ""); wait++) Thread.Sleep(100);
             string pdf = Assert.Single(Printed().Except(before));
-            Assert.Equal("1", Run("pdfinfo", pdf).Split('\n').Single(l => l.StartsWith("Pages:")).Split(' ').Last());
-            string text = Regex.Replace(Run("pdftotext", "-layout \"" + pdf + "\" -"), @"\s+", " ");
-            foreach (string label in shown) Assert.Contains(label, text);
+            string[] pages = Run("pdftotext", "-layout \"" + pdf + "\" -").Split('\f');
+            return pages.Take(pages.Length - 1).Select(page => Regex.Replace(page, @"\s+", " ")).ToArray();
+        }
+
+        [Theory]
+        [InlineData("barButtonItem_ManifestReport", "MANIFEST", "Vessel: MV REPORT STAR", "SCN No: RPTSCN", "B/L No", "OBL-RPT-1", "SHIPPER SDN BHD", "RUBBER GLOVES")]
+        [InlineData("barButtonItem_BL_Print", "BILL OF LADING", "Shipper", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES", "Signed for the Carrier")]
+        [InlineData("barButtonItem_ISD_Print", "OBL-RPT-1", "SHIPPER SDN BHD", "PORT KLANG", "RUBBER GLOVES")]
+        public void PrintingATickedBLPutsThePreviewedPageOnThePrinter(string itemName, params string[] shown)
+        {
+            string page = Assert.Single(PrintedPages(itemName, "RPT-1"));
+            foreach (string label in shown) Assert.Contains(label, page);
+        }
+
+        [Fact]
+        public void ManifestPrintsEachSCNsBLsUnderItsOwnHeaderOnItsOwnPage()
+        {
+            string[] pages = PrintedPages("barButtonItem_ManifestReport", "RPT-4", "RPT-1", "RPT-2");
+            Assert.Equal(2, pages.Length);
+            foreach (string label in new[] { "Vessel: MV REPORT STAR", "Voyage No: V042", "SCN No: RPTSCN", "OBL-RPT-1", "OBL-RPT-2" }) Assert.Contains(label, pages[0]);
+            foreach (string label in new[] { "Vessel: MV KLANG EXPRESS", "Voyage No: V077", "SCN No: RPTSCN2", "OBL-RPT-4" }) Assert.Contains(label, pages[1]);
+            Assert.DoesNotContain("RPTSCN2", pages[0]);
+            Assert.DoesNotContain("OBL-RPT-1", pages[1]);
         }
     }
 }

@@ -1,8 +1,9 @@
 // DevExpress stand-in: a plain replacement built on System.Windows.Forms, because DevExpress is not served by any
 // registry. This file: DevExpress.XtraReports.UI, a small renderer. It draws each band's labels with their bound
-// values through System.Drawing.Printing: the report header once, the page header on every page, the detail band
-// once per row of DataMember in DataSource (a new page when one is full), the report footer after the last row and
-// the page footer at the bottom of every page. Units are hundredths of an inch, as in DevExpress and in printing.
+// values through System.Drawing.Printing: the report header once, the page header on every page, the group header
+// above each group of rows, the detail band once per row of DataMember in DataSource (a new page when one is full),
+// the report footer after the last row and the page footer at the bottom of every page. Units are hundredths of an
+// inch, as in DevExpress and in printing.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -84,6 +85,25 @@ namespace DevExpress.XtraReports.UI
     public class ReportHeaderBand : Band { }
     public class PageHeaderBand : Band { }
     public class DetailBand : Band { }
+
+    public enum PageBreak { None, BeforeBandExceptFirstEntry }
+
+    public class GroupField
+    {
+        public GroupField(string fieldName) { FieldName = fieldName; }
+        public string FieldName { get; }
+    }
+
+    // Printed above the first detail row of each group: the rows with the same values of GroupFields, sorted by them.
+    public class GroupHeaderBand : Band
+    {
+        public List<GroupField> GroupFields { get; } = new List<GroupField>();
+        public PageBreak PageBreak { get; set; }
+        // Printed again at the top of each page that a group goes on to.
+        public bool RepeatEveryPage { get; set; }
+
+        internal string Key(DataRow row) => string.Join("\t", GroupFields.Select(f => Convert.ToString(row[f.FieldName], CultureInfo.CurrentCulture)));
+    }
     public class ReportFooterBand : Band { }
     public class PageFooterBand : Band { }
 
@@ -104,7 +124,12 @@ namespace DevExpress.XtraReports.UI
             int next;
             bool started, finished;
 
-            public Pager(XtraReport report) { this.report = report; rows = report.Rows(); }
+            public Pager(XtraReport report)
+            {
+                this.report = report;
+                GroupHeaderBand group = report.Band<GroupHeaderBand>();
+                rows = group == null ? report.Rows() : report.Rows().OrderBy(group.Key).ToArray();
+            }
 
             // Draws the next page into the area inside the margins; true when more pages follow.
             public bool Page(Graphics g, Rectangle area)
@@ -116,9 +141,15 @@ namespace DevExpress.XtraReports.UI
                 if (!started) y = report.Band<ReportHeaderBand>()?.Draw(g, left, y, report, first) ?? y;
                 started = true;
                 y = report.Band<PageHeaderBand>()?.Draw(g, left, y, report, next < rows.Length ? rows[next] : last) ?? y;
+                GroupHeaderBand group = report.Band<GroupHeaderBand>();
                 bool empty = true;
-                while (detail != null && next < rows.Length && (empty || y + detail.HeightF <= bottom))
+                while (detail != null && next < rows.Length)
                 {
+                    bool starts = group != null && (next == 0 || group.Key(rows[next - 1]) != group.Key(rows[next]));
+                    bool header = starts || (empty && group != null && group.RepeatEveryPage);
+                    if (!empty && (y + (header ? group.HeightF : 0) + detail.HeightF > bottom
+                        || starts && group.PageBreak == PageBreak.BeforeBandExceptFirstEntry)) break;
+                    if (header) y = group.Draw(g, left, y, report, rows[next]);
                     y = detail.Draw(g, left, y, report, rows[next++]);
                     empty = false;
                 }

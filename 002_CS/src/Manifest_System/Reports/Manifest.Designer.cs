@@ -21,6 +21,7 @@ namespace SolvoRio.Manifest_System.Reports
         private void InitializeComponent()
         {
             this.PageHeader = new PageHeaderBand();
+            this.GroupHeader = new GroupHeaderBand();
             this.Detail = new DetailBand();
             this.lblTitle = new XRLabel();
             this.lblBranch = new XRLabel();
@@ -54,7 +55,22 @@ namespace SolvoRio.Manifest_System.Reports
             // 
             this.PageHeader.Controls.AddRange(new XRControl[] {
             this.lblTitle,
-            this.lblBranch,
+            this.lblBranch});
+            this.PageHeader.Height = 56;
+            this.PageHeader.Name = "PageHeader";
+            this.lblTitle.Font = new Font("Times New Roman", 14F, FontStyle.Bold);
+            this.lblTitle.Location = new Point(0, 0);
+            this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Size = new Size(727, 30);
+            this.lblTitle.Text = "MANIFEST";
+            this.lblBranch.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.BRANCH_NAME", ""));
+            this.lblBranch.Location = new Point(0, 32);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.Size = new Size(727, 18);
+            // 
+            // GroupHeader: each SCN's vessel, voyage and ports above its own BLs, each SCN on a new page
+            // 
+            this.GroupHeader.Controls.AddRange(new XRControl[] {
             this.lblVessel,
             this.lblNationality,
             this.lblVoyage,
@@ -70,82 +86,76 @@ namespace SolvoRio.Manifest_System.Reports
             this.lblDescriptionCaption,
             this.lblGrossWeightCaption,
             this.lblMeasurementCaption});
-            this.PageHeader.Height = 160;
-            this.PageHeader.Name = "PageHeader";
-            this.lblTitle.Font = new Font("Times New Roman", 14F, FontStyle.Bold);
-            this.lblTitle.Location = new Point(0, 0);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new Size(727, 30);
-            this.lblTitle.Text = "MANIFEST";
-            this.lblBranch.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.BRANCH_NAME", ""));
-            this.lblBranch.Location = new Point(0, 32);
-            this.lblBranch.Name = "lblBranch";
-            this.lblBranch.Size = new Size(727, 18);
+            this.GroupHeader.GroupFields.Add(new GroupField("SCN_NO"));
+            this.GroupHeader.Height = 104;
+            this.GroupHeader.Name = "GroupHeader";
+            this.GroupHeader.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupHeader.RepeatEveryPage = true;
             this.lblVessel.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.VESSEL_NAME", "Vessel: {0}"));
-            this.lblVessel.Location = new Point(0, 60);
+            this.lblVessel.Location = new Point(0, 4);
             this.lblVessel.Name = "lblVessel";
             this.lblVessel.Size = new Size(360, 18);
             this.lblNationality.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.NATIONALTY", "Nationality: {0}"));
-            this.lblNationality.Location = new Point(370, 60);
+            this.lblNationality.Location = new Point(370, 4);
             this.lblNationality.Name = "lblNationality";
             this.lblNationality.Size = new Size(357, 18);
             this.lblVoyage.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.VOYAGE_NO", "Voyage No: {0}"));
-            this.lblVoyage.Location = new Point(0, 78);
+            this.lblVoyage.Location = new Point(0, 22);
             this.lblVoyage.Name = "lblVoyage";
             this.lblVoyage.Size = new Size(360, 18);
             this.lblSCNNo.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.SCN_NO", "SCN No: {0}"));
-            this.lblSCNNo.Location = new Point(370, 78);
+            this.lblSCNNo.Location = new Point(370, 22);
             this.lblSCNNo.Name = "lblSCNNo";
             this.lblSCNNo.Size = new Size(357, 18);
             this.lblLoadPort.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.LOADPORTDESC", "Port of Loading: {0}"));
-            this.lblLoadPort.Location = new Point(0, 96);
+            this.lblLoadPort.Location = new Point(0, 40);
             this.lblLoadPort.Name = "lblLoadPort";
             this.lblLoadPort.Size = new Size(360, 18);
             this.lblDischargePort.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.DISCHARGE_PORT_DESC", "Port of Discharge: {0}"));
-            this.lblDischargePort.Location = new Point(370, 96);
+            this.lblDischargePort.Location = new Point(370, 40);
             this.lblDischargePort.Name = "lblDischargePort";
             this.lblDischargePort.Size = new Size(357, 18);
             this.lblETA.DataBindings.Add(new XRBinding("Text", null, "MANIFEST.DEPART_DATE", "ETA: {0:dd/MM/yyyy}"));
-            this.lblETA.Location = new Point(0, 114);
+            this.lblETA.Location = new Point(0, 58);
             this.lblETA.Name = "lblETA";
             this.lblETA.Size = new Size(360, 18);
             this.lblBLNoCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblBLNoCaption.Location = new Point(0, 140);
+            this.lblBLNoCaption.Location = new Point(0, 84);
             this.lblBLNoCaption.Name = "lblBLNoCaption";
             this.lblBLNoCaption.Size = new Size(85, 16);
             this.lblBLNoCaption.Text = "B/L No";
             this.lblShipperCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblShipperCaption.Location = new Point(90, 140);
+            this.lblShipperCaption.Location = new Point(90, 84);
             this.lblShipperCaption.Name = "lblShipperCaption";
             this.lblShipperCaption.Size = new Size(120, 16);
             this.lblShipperCaption.Text = "Shipper";
             this.lblConsigneeCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblConsigneeCaption.Location = new Point(215, 140);
+            this.lblConsigneeCaption.Location = new Point(215, 84);
             this.lblConsigneeCaption.Name = "lblConsigneeCaption";
             this.lblConsigneeCaption.Size = new Size(120, 16);
             this.lblConsigneeCaption.Text = "Consignee";
             this.lblMarksCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblMarksCaption.Location = new Point(340, 140);
+            this.lblMarksCaption.Location = new Point(340, 84);
             this.lblMarksCaption.Name = "lblMarksCaption";
             this.lblMarksCaption.Size = new Size(85, 16);
             this.lblMarksCaption.Text = "Marks";
             this.lblPackagesCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblPackagesCaption.Location = new Point(430, 140);
+            this.lblPackagesCaption.Location = new Point(430, 84);
             this.lblPackagesCaption.Name = "lblPackagesCaption";
             this.lblPackagesCaption.Size = new Size(75, 16);
             this.lblPackagesCaption.Text = "Packages";
             this.lblDescriptionCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblDescriptionCaption.Location = new Point(510, 140);
+            this.lblDescriptionCaption.Location = new Point(510, 84);
             this.lblDescriptionCaption.Name = "lblDescriptionCaption";
             this.lblDescriptionCaption.Size = new Size(120, 16);
             this.lblDescriptionCaption.Text = "Description";
             this.lblGrossWeightCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblGrossWeightCaption.Location = new Point(635, 140);
+            this.lblGrossWeightCaption.Location = new Point(635, 84);
             this.lblGrossWeightCaption.Name = "lblGrossWeightCaption";
             this.lblGrossWeightCaption.Size = new Size(45, 16);
             this.lblGrossWeightCaption.Text = "Gross Wt";
             this.lblMeasurementCaption.Font = new Font("Times New Roman", 8F, FontStyle.Bold);
-            this.lblMeasurementCaption.Location = new Point(685, 140);
+            this.lblMeasurementCaption.Location = new Point(685, 84);
             this.lblMeasurementCaption.Name = "lblMeasurementCaption";
             this.lblMeasurementCaption.Size = new Size(42, 16);
             this.lblMeasurementCaption.Text = "Measure";
@@ -216,6 +226,7 @@ namespace SolvoRio.Manifest_System.Reports
             // 
             this.Bands.AddRange(new Band[] {
             this.PageHeader,
+            this.GroupHeader,
             this.Detail});
             this.DataMember = "MANIFEST";
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
@@ -225,6 +236,7 @@ namespace SolvoRio.Manifest_System.Reports
         #endregion
 
         private PageHeaderBand PageHeader;
+        private GroupHeaderBand GroupHeader;
         private DetailBand Detail;
         private XRLabel lblTitle;
         private XRLabel lblBranch;
