@@ -171,5 +171,20 @@ namespace Tests
             Assert.DoesNotContain("RPTSCN2", pages[0]);
             Assert.DoesNotContain("OBL-RPT-1", pages[1]);
         }
+
+        [Fact]
+        public void ManifestRepeatsTheSCNsHeaderOnEachPageThatItsBLsGoOnTo()
+        {
+            Seed();
+            string[] jobs = Enumerable.Range(1, 16).Select(i => "RPTL-" + i).ToArray();
+            Ui.Scalar("SystemDB", "INSERT INTO OCEAN_BL (JOB_NO, Ocean_BL, SCN_No, Load_Port, Discharge_Port, O_CODE, L_CODE) VALUES "
+                + string.Join(", ", jobs.Select(job => "('" + job + "', 'OBL-" + job + "', 'RPTSCN2', 'RPLOA', 'RPDIS', 'RPTSHIP', 'RPTCONS')")));
+            string[] pages = PrintedPages("barButtonItem_ManifestReport", jobs);
+            Assert.Equal(2, pages.Length);
+            Assert.All(pages, page => Assert.Contains("Vessel: MV KLANG EXPRESS", page));
+            int[] listed = pages.Select(page => Regex.Matches(page, @"OBL-RPTL-\d+").Count).ToArray();
+            Assert.Equal(16, listed.Sum());
+            Assert.NotEqual(0, listed[1]);
+        }
     }
 }
