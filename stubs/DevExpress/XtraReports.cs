@@ -85,6 +85,8 @@ namespace DevExpress.XtraReports.UI
     public class ReportHeaderBand : Band { }
     public class PageHeaderBand : Band { }
     public class DetailBand : Band { }
+    public class ReportFooterBand : Band { }
+    public class PageFooterBand : Band { }
 
     public enum PageBreak { None, BeforeBandExceptFirstEntry }
 
@@ -104,8 +106,6 @@ namespace DevExpress.XtraReports.UI
 
         internal string Key(DataRow row) => string.Join("\t", GroupFields.Select(f => Convert.ToString(row[f.FieldName], CultureInfo.CurrentCulture)));
     }
-    public class ReportFooterBand : Band { }
-    public class PageFooterBand : Band { }
 
     // The preview window that ShowPreview opens, holding the report whose pages it shows.
     public class PrintPreviewFormEx : Form
@@ -120,6 +120,7 @@ namespace DevExpress.XtraReports.UI
         sealed class Pager
         {
             readonly XtraReport report;
+            readonly GroupHeaderBand group;
             readonly DataRow[] rows;
             int next;
             bool started, finished;
@@ -127,7 +128,7 @@ namespace DevExpress.XtraReports.UI
             public Pager(XtraReport report)
             {
                 this.report = report;
-                GroupHeaderBand group = report.Band<GroupHeaderBand>();
+                group = report.Band<GroupHeaderBand>();
                 rows = group == null ? report.Rows() : report.Rows().OrderBy(group.Key).ToArray();
             }
 
@@ -141,7 +142,6 @@ namespace DevExpress.XtraReports.UI
                 if (!started) y = report.Band<ReportHeaderBand>()?.Draw(g, left, y, report, first) ?? y;
                 started = true;
                 y = report.Band<PageHeaderBand>()?.Draw(g, left, y, report, next < rows.Length ? rows[next] : last) ?? y;
-                GroupHeaderBand group = report.Band<GroupHeaderBand>();
                 bool empty = true;
                 while (detail != null && next < rows.Length)
                 {
