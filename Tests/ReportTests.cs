@@ -133,6 +133,8 @@ namespace Tests
             }
         }
 
+        static string printed;
+
         // prints the ticked BLs of a report and returns the text of each page that reaches the printer
         static string[] PrintedPages(string itemName, params string[] jobs)
         {
@@ -146,7 +148,7 @@ namespace Tests
                 Assert.Empty(Previews());
             });
             for (int wait = 0; wait < 600 && (Printed().Length == before.Length || Run("lpstat", "-o") != ""); wait++) Thread.Sleep(100);
-            string pdf = Assert.Single(Printed().Except(before));
+            string pdf = printed = Assert.Single(Printed().Except(before));
             string[] pages = Run("pdftotext", "-layout \"" + pdf + "\" -").Split('\f');
             return pages.Take(pages.Length - 1).Select(page => Regex.Replace(page, @"\s+", " ")).ToArray();
         }
@@ -170,6 +172,11 @@ namespace Tests
             foreach (string label in new[] { "Vessel: MV KLANG EXPRESS", "Voyage No: V077", "SCN No: RPTSCN2", "OBL-RPT-4" }) Assert.Contains(label, pages[1]);
             Assert.DoesNotContain("RPTSCN2", pages[0]);
             Assert.DoesNotContain("OBL-RPT-1", pages[1]);
+            // page 2 is drawn at the scale and place of page 1: the title's box is the same on both
+            string[] titles = Run("pdftotext", "-bbox \"" + printed + "\" -").Split(new[] { "<page " }, StringSplitOptions.None).Skip(1)
+                .Select(page => Regex.Match(page, "<word ([^>]*)>MANIFEST</word>").Groups[1].Value).ToArray();
+            Assert.NotEqual("", titles[0]);
+            Assert.Equal(titles[0], titles[1]);
         }
 
         [Fact]

@@ -201,6 +201,7 @@ namespace DevExpress.XtraReports.UI
                 {
                     // hundredths of an inch for text as well as lines (Mono places text in points in Display units)
                     e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ResetTransform(); // the page's Graphics keeps its transform from one page to the next
                     e.Graphics.ScaleTransform(0.72f, 0.72f);
                     e.HasMorePages = pager.Page(e.Graphics, e.MarginBounds);
                 };
