@@ -44,6 +44,8 @@ namespace Tests
                 Assert.Equal(1, Ui.Count("SystemDB", "SCN", "SCN_No = 'SYNC1'"));
 
                 Assert.Equal("User Account", Ui.Open(main, "barButtonItem_UserAccount").Text);
+                // the start's user gets its account back, as the schema file holds it
+                Ui.Scalar("TableDB", "INSERT INTO UserAccount (LoginID, Name, Position, Account_Type, Expire_Type, Expire_Date) VALUES ('ADMIN', 'Administrator', 'ADMINISTRATOR', '3', 'N', '1900-01-01')");
                 Ui.Start();
                 Assert.EndsWith("is up to date (version " + main.Text.Split(' ')[2].Substring(1) + ").", PanelText());
             });

@@ -4,10 +4,14 @@ CREATE TABLE UserAccount (
     Name CHAR(35),
     Position CHAR(35),
     Account_Type CHAR(1),
-    Password CHAR(10),
+    Password CHAR(96),
     Expire_Type CHAR(1),
     Expire_Date DATETIME
 );
+
+-- the account of the user that App.config names (UserID): an Administrator, whose rights MainForm gives
+INSERT INTO UserAccount (LoginID, Name, Position, Account_Type, Expire_Type, Expire_Date)
+VALUES ('ADMIN', 'Administrator', 'ADMINISTRATOR', '3', 'N', '1900-01-01');
 
 -- reference tables of the lookups (LookupRecord.LoadRecord)
 CREATE TABLE COUNTRY (

@@ -103,6 +103,8 @@ namespace SolvoRio.Manifest_System
                 {
                     components.Dispose();
                 }
+                DBConnect.MSSQLConnection.Dispose();
+                RefDBConnect.MSSQLConnection.Dispose();
             }
             base.Dispose( disposing );
         }
@@ -593,13 +595,19 @@ namespace SolvoRio.Manifest_System
             string ver = GetFileVersion(ref errmsg);
             this.Text = string.Format("Manifest System v{0} - [Branch: {1}, UserID: {2}]", ver, Appl_Info.Global_Info.BranchID, Appl_Info.Global_Info.UserID);
             Check_System_Update();
-            // Activate the Form
-            AccessRights.Access = 1;
-            AccessRights.Delete = 1;
-            AccessRights.Edit = 1;
-            AccessRights.New = 1;
-            AccessRights.Print = 1;
-            AccessRights.View = 1;
+            // Activate the Form for the rights of the user's account type: a User views and prints,
+            // a Supervisor or an Administrator also adds, edits and deletes; a user without an account has none
+            System.Data.SqlClient.SqlCommand cmdType = new System.Data.SqlClient.SqlCommand("SELECT Account_Type FROM UserAccount WHERE LoginID = @LoginID", RefDBConnect.MSSQLConnection);
+            cmdType.Parameters.AddWithValue("@LoginID", Appl_Info.Global_Info.UserID);
+            string sType = RefDBConnect.TableExists("UserAccount") ? Convert.ToString(cmdType.ExecuteScalar()).Trim() : "";
+            int iView = sType == "" ? 0 : 1;
+            int iMaintain = (sType == "2" || sType == "3") ? 1 : 0;
+            AccessRights.Access = iView;
+            AccessRights.Delete = iMaintain;
+            AccessRights.Edit = iMaintain;
+            AccessRights.New = iMaintain;
+            AccessRights.Print = iView;
+            AccessRights.View = iView;
 
         }
         private void Check_System_Update()
@@ -726,6 +734,7 @@ namespace SolvoRio.Manifest_System
             frmHSCode.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
             frmHSCode.Text = "Harmonized Code";
             frmHSCode.user = SolvoRio.Manifest_System.Appl_Info.Global_Info.UserID;
+            frmHSCode.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmHSCode;
             FormControl.OpenWinForm(this, "Harmonized Code", ref frmToFront);
 
@@ -749,6 +758,7 @@ namespace SolvoRio.Manifest_System
             frmOrgType.SetPrimaryKey2 = "CODE";
             frmOrgType.SetFormLabel = "Organization Type Maintenance";
             frmOrgType.SetLabel = "Organization Type Maintenance";
+            frmOrgType.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmOrgType;
             FormControl.OpenWinForm(this, "Organization Type Maintenance", ref frmToFront);
 
@@ -777,6 +787,7 @@ namespace SolvoRio.Manifest_System
             frmConSize.SetLabel = "Containe Size Maintenance";
             frmConSize.SetCodeLength = 3;
             frmConSize.SetDescLength = 35;
+            frmConSize.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmConSize;
             FormControl.OpenWinForm(this, "Containe Size Maintenance", ref frmToFront);
         }
@@ -799,6 +810,7 @@ namespace SolvoRio.Manifest_System
             frmConType.SetLabel = "Container Type Maintenance";
             frmConType.SetCodeLength = 2;
             frmConType.SetDescLength = 35;
+            frmConType.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmConType;
             FormControl.OpenWinForm(this, "Container Type Maintenance", ref frmToFront);
         }
@@ -822,6 +834,7 @@ namespace SolvoRio.Manifest_System
             frmRespCode.SetTableName = "RESCODE";
             frmRespCode.SetFormLabel = "Responses Code";
             frmRespCode.SetLabel = "Responses Code";
+            frmRespCode.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmRespCode;
             FormControl.OpenWinForm(this, "Responses Code", ref frmToFront);
         }
@@ -846,6 +859,7 @@ namespace SolvoRio.Manifest_System
             frmVesType.SetLabel = "Vessel Type Maintenance";
             frmVesType.SetCodeLength = 6;
             frmVesType.SetDescLength = 35;
+            frmVesType.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmVesType;
             FormControl.OpenWinForm(this, "Vessel Type Maintenance", ref frmToFront);
         }
@@ -869,6 +883,7 @@ namespace SolvoRio.Manifest_System
             frmVescla.SetLabel = "Vessel Class Maintenance";
             frmVescla.SetCodeLength = 6;
             frmVescla.SetDescLength = 35;
+            frmVescla.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmVescla;
             FormControl.OpenWinForm(this, "Vessel Class Maintenance", ref frmToFront);
         }
@@ -907,6 +922,7 @@ namespace SolvoRio.Manifest_System
             frmConfCons.SetPrimaryKey2 = "CODE";
             frmConfCons.SetFormLabel = "Conference/Consortium Maintenance";
             frmConfCons.SetLabel = "Conference/Consortium Maintenance";
+            frmConfCons.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmConfCons;
             FormControl.OpenWinForm(this, "Conference/Consortium Maintenance", ref frmToFront);
         }
@@ -921,6 +937,7 @@ namespace SolvoRio.Manifest_System
             frmPortOp.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
             frmPortOp.Text = "Port Operator Maintenance";
             frmPortOp.user = SolvoRio.Manifest_System.Appl_Info.Global_Info.UserID;
+            frmPortOp.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmPortOp;
             FormControl.OpenWinForm(this, "Port Operator Maintenance", ref frmToFront);
         }
@@ -945,6 +962,7 @@ namespace SolvoRio.Manifest_System
             frmIMOClass.SetLabel = "DG IMO Class Code Maintenance";
             frmIMOClass.SetCodeLength = 5;
             frmIMOClass.SetDescLength = 35;
+            frmIMOClass.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmIMOClass;
             FormControl.OpenWinForm(this, "DG IMO Class Code Maintenance", ref frmToFront);
         }
@@ -1000,6 +1018,7 @@ namespace SolvoRio.Manifest_System
             frmMeaUnit.SetLabel = "Measurement Unit Maintenance";
             frmMeaUnit.SetCodeLength = 3;
             frmMeaUnit.SetDescLength = 35;
+            frmMeaUnit.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmMeaUnit;
             FormControl.OpenWinForm(this, "Measurement Unit Maintenance", ref frmToFront);
         }
@@ -1023,6 +1042,7 @@ namespace SolvoRio.Manifest_System
             frmCargoClass.SetPrimaryKey2 = "CODE";
             frmCargoClass.SetFormLabel = "Cargo Class Maintenance";
             frmCargoClass.SetLabel = "Cargo Class Maintenance";
+            frmCargoClass.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmCargoClass;
             FormControl.OpenWinForm(this, "Cargo Class Maintenance", ref frmToFront);
         }
@@ -1044,6 +1064,7 @@ namespace SolvoRio.Manifest_System
             frmPackType.SetLabel = "Package Type Maintenance";
             frmPackType.SetCodeLength = 2;
             frmPackType.SetDescLength = 35;
+            frmPackType.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmPackType;
             FormControl.OpenWinForm(this, "Package Type Maintenance", ref frmToFront);
         }
@@ -1118,12 +1139,14 @@ namespace SolvoRio.Manifest_System
         {
             SolvoRio.Manifest_System.System_Setting.Printer_ParaSetting ParaSetting = new System_Setting.Printer_ParaSetting();
             ParaSetting.ShowDialog();
+            ParaSetting.Dispose();
         }
 
         private void barButtonItem_DBSync_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form frm = new SolvoRio.Manifest_System.DB_Sync.Database_Sync();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
     }

@@ -19,7 +19,9 @@ namespace SolvoRio.UpdateManager.Update_Notification
             Version running = typeof(Update_Panel).Assembly.GetName().Version;
             Version newest = running;
             string mSql = "SELECT VERSION FROM " + sTableName + " WHERE SYSTEM_ID = '" + sSystemID.Replace("'", "''") + "'";
-            if (!DBConnect.OpenDBConnection("SystemDB") || !DBConnect.GetTableRecords(sTableName, mSql, ref DBDataset))
+            bool bRead = DBConnect.OpenDBConnection("SystemDB") && DBConnect.GetTableRecords(sTableName, mSql, ref DBDataset);
+            DBConnect.MSSQLConnection.Dispose();
+            if (!bRead)
             {
                 lblMessage.Text = "The versions of " + sSystemID + " could not be read.";
                 return;

@@ -167,13 +167,13 @@ namespace SolvoRio.Manifest_System
             bRet = CheckRecordExist();
             if (!bRet)
             {
-                SaveUserAccountRecord();
+                if (!SaveUserAccountRecord()) return;
                 InitInputFields();
                 SetButtonONoff(true);
                 UserAccountGroup.Enabled = false;
                 if (FormEntryMode == "EDIT")
                 {
-                    drc = DBDataset.Tables[sTableName].Rows[mPointer[0]];
+                    drc = this.gridView1.GetDataRow(mPointer[0]);
                     drc["SELECT"] = false;
                     this.gridView1.FocusedRowHandle = mPointer[0];
                 }
@@ -366,6 +366,7 @@ namespace SolvoRio.Manifest_System
             UserAccountField.LoginID = TxtLoginID.Text;
             UserAccountField.Name = TxtName.Text;
             UserAccountField.Position = TxtPosition.Text;
+            UserAccountField.AccountType = "";
             if (TxtAccountType.Text != "")
             {
                 UserAccountField.AccountType = TxtAccountType.Text.Substring(0, 1);
@@ -398,7 +399,10 @@ namespace SolvoRio.Manifest_System
                 drc["Name"] = UserAccountField.Name.Trim().ToString();
                 drc["Position"] = UserAccountField.Position.Trim().ToString();
                 drc["Account_Type"] = UserAccountField.AccountType.Trim().ToString();
-                drc["Password"] = UserAccountField.Password.Trim().ToString();
+                if (FormEntryMode == "NEW" || UserAccountField.Password.Trim() != drc["Password"].ToString().Trim())
+                {
+                    drc["Password"] = HashPassword(UserAccountField.Password.Trim());
+                }
                 drc["Expire_Date"] = UserAccountField.ExpireDate;
                 drc["Expire_Type"] = UserAccountField.ExpireType;
                 if (FormEntryMode == "NEW")
@@ -408,7 +412,8 @@ namespace SolvoRio.Manifest_System
                 bRet = UpdateDBTypeTable();
                 if (!bRet)
                 {
-                    bRet = false;
+                    DBDataset.Tables[sTableName].RejectChanges();
+                    return false;
                 }
                 bRet = true;
             }
@@ -499,7 +504,7 @@ namespace SolvoRio.Manifest_System
             cmd.Parameters.Add(new SqlParameter("@Account_Type", SqlDbType.Char, 1, "Account_Type"));
             cmd.Parameters.Add(new SqlParameter("@Expire_Type", SqlDbType.Char, 1, "Expire_Type"));
             cmd.Parameters.Add(new SqlParameter("@Expire_Date", SqlDbType.DateTime, 8, "Expire_Date"));
-            cmd.Parameters.Add(new SqlParameter("@Password", SqlDbType.Char, 10, "Password"));
+            cmd.Parameters.Add(new SqlParameter("@Password", SqlDbType.Char, 96, "Password"));
             cmd.Parameters.Add(new SqlParameter("@OriginalLoginID", SqlDbType.Char, 10, "LoginID"));
         }
 
@@ -512,10 +517,20 @@ namespace SolvoRio.Manifest_System
             cmd.Parameters.Add(new OleDbParameter("@Name", OleDbType.Char, 35, "Name"));
             cmd.Parameters.Add(new OleDbParameter("@Position", OleDbType.Char, 35, "Position"));
             cmd.Parameters.Add(new OleDbParameter("@Account_Type", OleDbType.Char, 1, "Account_Type"));
-            cmd.Parameters.Add(new OleDbParameter("@Password", OleDbType.Char, 10, "Password"));
+            cmd.Parameters.Add(new OleDbParameter("@Password", OleDbType.Char, 96, "Password"));
             cmd.Parameters.Add(new OleDbParameter("@Expire_Type", OleDbType.Char, 1, "Expire_Type"));
             cmd.Parameters.Add(new OleDbParameter("@Expire_Date", OleDbType.DBDate, 8, "Expire_Date"));
             cmd.Parameters.Add(new OleDbParameter("@OriginalLoginID", OleDbType.Char, 10, "LoginID"));
+        }
+
+        // The password as it is stored: a random salt and the PBKDF2 hash of the password with that salt, in hexadecimal
+        // (upper case, which the password field keeps as it is).
+        private static string HashPassword(string sPassword)
+        {
+            byte[] salt = new byte[16];
+            new System.Security.Cryptography.RNGCryptoServiceProvider().GetBytes(salt);
+            byte[] hash = new System.Security.Cryptography.Rfc2898DeriveBytes(sPassword, salt, 10000).GetBytes(32);
+            return BitConverter.ToString(salt).Replace("-", "") + BitConverter.ToString(hash).Replace("-", "");
         }
 
         private void DeleteRecord(string BCode)
@@ -600,8 +615,11 @@ namespace SolvoRio.Manifest_System
             {
                 if (mPointer[0] != rowIndex)
                 {
-                    drc = this.DBDataset.Tables[sTableName].Rows[mPointer[0]];
-                    drc["SELECT"] = false;
+                    drc = this.gridView1.GetDataRow(rowIndex);
+                    foreach (DataRow drcTicked in this.DBDataset.Tables[sTableName].Select("SELECT ='true'"))
+                    {
+                        if (drcTicked != drc) drcTicked["SELECT"] = false;
+                    }
                     mPointer[0] = rowIndex;
                 }
             }
@@ -636,7 +654,7 @@ namespace SolvoRio.Manifest_System
             string mType = this.gridView1.GetRowCellValue(mTrxValue, "Expire_Type").ToString();
             if (mType == "O")
             {
-                mRetVal = mTrxDate.Substring(0, 10);
+                mRetVal = Convert.ToDateTime(mTrxDate).ToShortDateString();
             }
             else
             {
