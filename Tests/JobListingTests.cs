@@ -82,8 +82,8 @@ namespace Tests
                 Ui.Click(form, "btnSave");
 
                 DataRow saved = Saved(job).Single();
-                Assert.Equal(new object[] { "HQ", "EXPORTER SDN BHD", "KLANG", "JLEXP", "AGENT PTE LTD", "MV TESTER", "JLPRT", "JL", "JL", 12, "12 CARTONS OF PARTS", new DateTime(2024, 3, 15) },
-                    new[] { "BRANCH", "Ex_Name", "Ex_Address3", "No_Code", "Delivery_Name", "Vessel_Name", "Load_Port", "Issued_Country", "Pack_Type", "Pack_Qty", "DESCRIPTION", "Depart_Date" }.Select(c => saved[c]));
+                Assert.Equal(new object[] { "HQ", "", "EXPORTER SDN BHD", "KLANG", "JLEXP", "AGENT PTE LTD", "MV TESTER", "JLPRT", "JL", "JL", 12, "12 CARTONS OF PARTS", new DateTime(2024, 3, 15) },
+                    new[] { "BRANCH", "Doc_Type", "Ex_Name", "Ex_Address3", "No_Code", "Delivery_Name", "Vessel_Name", "Load_Port", "Issued_Country", "Pack_Type", "Pack_Qty", "DESCRIPTION", "Depart_Date" }.Select(c => saved[c]));
 
                 Ui.Click(form, "btnExit");
                 form = Ui.Open(main, item);

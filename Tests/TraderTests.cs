@@ -94,6 +94,7 @@ namespace Tests
                 Form form = OpenTrader();
                 NewTrader(form, "LOC4", "LOCAL TRADER", "1 - Trader");
                 NewTrader(form, "AGT4", "SHIPPING AGENT", "3 - Shipping Agent");
+                NewTrader(form, "OVS4", "OVERSEAS TRADER", "2 - Overseas Trader");
                 Ui.Scalar("SystemDB", "INSERT INTO TRADER (TRADER, NAME, ADD_1, CATEGORY) VALUES ('SYS4', 'SYSTEM TRADER', '2 QUAY', '1')");
 
                 DBMethods tableDB = Ui.Connect("TableDB");
@@ -101,6 +102,9 @@ namespace Tests
                 Assert.True(LookupRecord.LoadRecord.LocalTrader(ref ds, tableDB));
                 Assert.Contains("LOC4", Codes(ds.Tables["LOCAL_TRADER"]));
                 Assert.DoesNotContain("AGT4", Codes(ds.Tables["LOCAL_TRADER"]));
+                Assert.True(LookupRecord.LoadRecord.OverseaTrader(ref ds, tableDB));
+                Assert.Contains("OVS4", Codes(ds.Tables["OVERSEA_TRADER"]));
+                Assert.DoesNotContain("LOC4", Codes(ds.Tables["OVERSEA_TRADER"]));
                 Assert.True(LookupRecord.LoadRecord.ShippingAgent(ref ds, tableDB));
                 Assert.Contains("AGT4", Codes(ds.Tables["SHIPPING_AGENT"]));
                 Assert.DoesNotContain("LOC4", Codes(ds.Tables["SHIPPING_AGENT"]));

@@ -442,7 +442,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
 
             ls_TableName = "BL_ITEMS";
 
-            SQLCmd_String.Insert_SQLString = "INSERT INTO " + ls_TableName + " (BRANCH, JOB_NO, Ex_Code, "
+            SQLCmd_String.Insert_SQLString = "INSERT INTO " + ls_TableName + " (BRANCH, JOB_NO, Doc_Type, Ex_Code, "
                     + "Ex_Name, Ex_Address1, Ex_Address2, Ex_Address3, "
                     + "Im_Code, Im_Name, Im_Address1, Im_Address2, Im_Address3, "
                     + "No_Code, No_Name, No_Address1, No_Address2, No_Address3, BL_No, "
@@ -455,7 +455,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
                     + "SCN_No, Principal_Code, Principal_Name, Principal_Add1, Principal_Add2, Principal_Add3, Pack_Qty, Pack_Type, "
                     + "USER_ID, CREATED_DATE, UPDATED_DATE)"
                     + " VALUES "
-                    + " (@BRANCH, @JOB_NO, @Ex_Code, @Ex_Name, @Ex_Address1, @Ex_Address2, @Ex_Address3, "
+                    + " (@BRANCH, @JOB_NO, @Doc_Type, @Ex_Code, @Ex_Name, @Ex_Address1, @Ex_Address2, @Ex_Address3, "
                     + "@Im_Code, @Im_Name, @Im_Address1, @Im_Address2, @Im_Address3, "
                     + "@No_Code, @No_Name, @No_Address1, @No_Address2, @No_Address3, @BL_No, "
                     + "@Arrival_Date, @Depart_Date, "
@@ -683,7 +683,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
 
             // New Fields
             cmd.Parameters.Add(new OleDbParameter("@Issued_Country", OleDbType.Char, 5, "Issued_Country"));
-            cmd.Parameters.Add(new OleDbParameter("@Issued_Date", OleDbType.Date, 20, "Auth_Date"));
+            cmd.Parameters.Add(new OleDbParameter("@Issued_Date", OleDbType.Date, 20, "Issued_Date"));
             cmd.Parameters.Add(new OleDbParameter("@Import_Country", OleDbType.Char, 5, "Import_Country"));
             cmd.Parameters.Add(new OleDbParameter("@Auth_Name", OleDbType.Char, 35, "Auth_Name"));
             cmd.Parameters.Add(new OleDbParameter("@Auth_Place", OleDbType.Char, 35, "Auth_Place"));

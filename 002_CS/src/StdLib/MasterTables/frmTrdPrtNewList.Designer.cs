@@ -136,6 +136,7 @@ namespace SolvoRio.StdLib.MasterTables
             this.TxtCategory.Name = "TxtCategory";
             this.TxtCategory.Properties.Items.AddRange(new object[] {
             "1 - Trader",
+            "2 - Overseas Trader",
             "3 - Shipping Agent"});
             this.TxtCategory.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.TxtCategory.Size = new System.Drawing.Size(150, 20);

@@ -70,7 +70,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
             {
                 sqlString = "SELECT *, LTRIM(RTRIM(TRADER)) + ' - ' + LTRIM(RTRIM(NAME)) AS "
                           + SolvoRio.Manifest_System.Appl_Info.Global_Info.ReturnValue
-                          + " FROM TRADER WHERE CATEGORY = '1' ORDER BY TRADER";
+                          + " FROM TRADER WHERE CATEGORY = '2' ORDER BY TRADER";
 
                 return TableDBConnect.GetTableRecords("OVERSEA_TRADER", sqlString, ref TableDataset);
             }
