@@ -632,7 +632,7 @@ namespace SolvoRio.Manifest_System
             }
             catch (Exception ex)
             {
-                errmsg = ex.Message.ToString();
+                errmsg = ex.Message;
             }
             return version;
         }
@@ -703,7 +703,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmCustomStation2.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmCustomStation2.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmCustomStation2.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmCustomStation2;
             FormControl.OpenWinForm(this, "Customs Station Maintenance", ref frmToFront);
@@ -717,7 +717,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmVesselID2.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmVesselID2.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmVesselID2.Text = "Vessel ID Maintenance";
             frmVesselID2.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmVesselID2;
@@ -731,7 +731,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmHSCode.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmHSCode.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmHSCode.Text = "Harmonized Code";
             frmHSCode.user = SolvoRio.Manifest_System.Appl_Info.Global_Info.UserID;
             frmHSCode.accessRight = this.AccessRights;
@@ -747,7 +747,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmOrgType.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmOrgType.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmOrgType.sql.SetFieldName1 = "TYPE";
             frmOrgType.sql.SetFieldName2 = "CODE";
             frmOrgType.sql.SetFieldName3 = "DESCRIPTION";
@@ -772,7 +772,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmConSize.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmConSize.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmConSize.sql.SetFieldName1 = "CODE";
             frmConSize.sql.SetFieldName2 = "DESCRIPTION";
             frmConSize.sql.SetFieldName3 = "CATEGORY";
@@ -800,7 +800,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmConType.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmConType.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmConType.sql.SetFieldName1 = "CODE";
             frmConType.sql.SetFieldName2 = "DESCRIPTION";
             frmConType.SetTableName = "CONTYPE";
@@ -823,7 +823,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmRespCode.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmRespCode.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmRespCode.sql.SetFieldName1 = "SYSTEM";
             frmRespCode.sql.SetFieldName2 = "CODE";
             frmRespCode.sql.SetFieldName3 = "DESCRIPTION";
@@ -848,7 +848,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmVesType.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmVesType.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
             frmVesType.sql.SetFieldName1 = "CODE";
             frmVesType.sql.SetFieldName2 = "DESCRIPTION";
@@ -867,24 +867,24 @@ namespace SolvoRio.Manifest_System
         private void barButtonItem_VesselClass_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string sqltext = "SELECT CODE,DESCRIPTION, LAST_UPDATE FROM VESCLASS";
-            SolvoRio.StdLib.MasterTables.frmStd2Column frmVescla = new SolvoRio.StdLib.MasterTables.frmStd2Column();
+            SolvoRio.StdLib.MasterTables.frmStd2Column frmVesClass = new SolvoRio.StdLib.MasterTables.frmStd2Column();
             if (RefDBConnect.MSSQLConnection.State == ConnectionState.Closed)
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmVescla.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmVesClass.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
-            frmVescla.sql.SetFieldName1 = "CODE";
-            frmVescla.sql.SetFieldName2 = "DESCRIPTION";
-            frmVescla.SetTableName = "VESCLASS";
-            frmVescla.SetSqlText = sqltext;
-            frmVescla.SetPrimaryKey1 = "CODE";
-            frmVescla.SetFormLabel = "Vessel Class Maintenance";
-            frmVescla.SetLabel = "Vessel Class Maintenance";
-            frmVescla.SetCodeLength = 6;
-            frmVescla.SetDescLength = 35;
-            frmVescla.accessRight = this.AccessRights;
-            System.Windows.Forms.Form frmToFront = frmVescla;
+            frmVesClass.sql.SetFieldName1 = "CODE";
+            frmVesClass.sql.SetFieldName2 = "DESCRIPTION";
+            frmVesClass.SetTableName = "VESCLASS";
+            frmVesClass.SetSqlText = sqltext;
+            frmVesClass.SetPrimaryKey1 = "CODE";
+            frmVesClass.SetFormLabel = "Vessel Class Maintenance";
+            frmVesClass.SetLabel = "Vessel Class Maintenance";
+            frmVesClass.SetCodeLength = 6;
+            frmVesClass.SetDescLength = 35;
+            frmVesClass.accessRight = this.AccessRights;
+            System.Windows.Forms.Form frmToFront = frmVesClass;
             FormControl.OpenWinForm(this, "Vessel Class Maintenance", ref frmToFront);
         }
 
@@ -895,7 +895,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmSCNStation.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmSCNStation.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmSCNStation.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmSCNStation;
             FormControl.OpenWinForm(this, "Port Station Maintenance", ref frmToFront);
@@ -910,7 +910,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmConfCons.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmConfCons.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
             frmConfCons.sql.SetFieldName1 = "TYPE";
             frmConfCons.sql.SetFieldName2 = "CODE";
@@ -934,7 +934,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmPortOp.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmPortOp.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmPortOp.Text = "Port Operator Maintenance";
             frmPortOp.user = SolvoRio.Manifest_System.Appl_Info.Global_Info.UserID;
             frmPortOp.accessRight = this.AccessRights;
@@ -951,7 +951,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmIMOClass.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmIMOClass.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
             frmIMOClass.sql.SetFieldName1 = "CODE";
             frmIMOClass.sql.SetFieldName2 = "DESCRIPTION";
@@ -975,7 +975,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmCountry.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmCountry.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmCountry.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmCountry;
             FormControl.OpenWinForm(this, "Country Code Maintenance", ref frmToFront);
@@ -988,7 +988,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmISOPort.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmISOPort.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmISOPort.Text = "Port Code Maintenance";
             frmISOPort.accessRight = this.AccessRights;
             System.Windows.Forms.Form frmToFront = frmISOPort;
@@ -1002,7 +1002,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmMeaUnit.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmMeaUnit.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
             frmMeaUnit.sql.SetFieldName1 = "CODE";
             frmMeaUnit.sql.SetFieldName2 = "DESCRIPTION";
@@ -1030,7 +1030,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmCargoClass.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmCargoClass.sql.SetConnection = RefDBConnect.MSSQLConnection;
 
             frmCargoClass.sql.SetFieldName1 = "TYPE";
             frmCargoClass.sql.SetFieldName2 = "CODE";
@@ -1054,7 +1054,7 @@ namespace SolvoRio.Manifest_System
             {
                 RefDBConnect.MSSQLConnection.Open();
             }
-            frmPackType.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmPackType.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmPackType.sql.SetFieldName1 = "CODE";
             frmPackType.sql.SetFieldName2 = "DESCRIPTION";
             frmPackType.SetTableName = "Package";
@@ -1079,7 +1079,7 @@ namespace SolvoRio.Manifest_System
                 RefDBConnect.MSSQLConnection.Open();
             }
 
-            frmTrdPrtNewList1.sql.SetConnection = (System.Data.SqlClient.SqlConnection) RefDBConnect.MSSQLConnection;
+            frmTrdPrtNewList1.sql.SetConnection = RefDBConnect.MSSQLConnection;
             frmTrdPrtNewList1.sql.SetFieldName1 = "TRADER";
             frmTrdPrtNewList1.sql.SetFieldName2 = "ROC_NO";
             frmTrdPrtNewList1.accessRight = this.AccessRights;
