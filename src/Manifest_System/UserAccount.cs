@@ -206,16 +206,16 @@ namespace SolvoRio.Manifest_System
             TxtExpireDate.Text = "";
         }
 
-        private void SetBackGroundColor()
+        private void SetForeGroundColor()
         {
-            Color bkCol = Color.SlateBlue;
-            TxtLoginID.Properties.Appearance.ForeColor = bkCol;
-            TxtName.Properties.Appearance.ForeColor = bkCol;
-            TxtPosition.Properties.Appearance.ForeColor = bkCol; 
-            TxtExpireType.Properties.Appearance.ForeColor = bkCol;
-            TxtAccountType.Properties.Appearance.ForeColor = bkCol;
-            TxtPassword.Properties.Appearance.ForeColor = bkCol;
-            TxtExpireDate.Properties.Appearance.ForeColor = bkCol;
+            Color foreCol = Color.SlateBlue;
+            TxtLoginID.Properties.Appearance.ForeColor = foreCol;
+            TxtName.Properties.Appearance.ForeColor = foreCol;
+            TxtPosition.Properties.Appearance.ForeColor = foreCol; 
+            TxtExpireType.Properties.Appearance.ForeColor = foreCol;
+            TxtAccountType.Properties.Appearance.ForeColor = foreCol;
+            TxtPassword.Properties.Appearance.ForeColor = foreCol;
+            TxtExpireDate.Properties.Appearance.ForeColor = foreCol;
         }
 
         private void SaveToInputFields()
@@ -240,13 +240,11 @@ namespace SolvoRio.Manifest_System
 
         private bool CheckNotEmpty(TextEdit mInput)
         {
-            bool bRet = false;
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule Rule = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             Rule.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             Rule.ErrorText = "Enter Mandatory .. Please enter a value";
             this.dxValidationProvider1.SetValidationRule(mInput, Rule);
-            bRet = this.dxValidationProvider1.Validate();
-            return bRet;
+            return this.dxValidationProvider1.Validate();
         }
 
         private void TxtLoginID_Leave(object sender, EventArgs e)
@@ -278,15 +276,13 @@ namespace SolvoRio.Manifest_System
 
         private void TxtAccountType_Leave(object sender, EventArgs e)
         {
-            string mVal = "";
             CheckNotEmpty(TxtAccountType);
             if (TxtAccountType.Text == "")
             {
                 TxtAccountType.Focus();
                 return;
             }
-            mVal = TxtAccountType.Text.Substring(0, 1);
-            string mAcType = GetArrayValue.ScanUserLevel(mVal);
+            string mAcType = GetArrayValue.ScanUserLevel(TxtAccountType.Text.Substring(0, 1));
             if (mAcType.Trim().ToUpper() == "INVALID TYPE")
             {
                 TxtAccountType.Focus();
@@ -305,8 +301,7 @@ namespace SolvoRio.Manifest_System
 
         private void TxtExpireType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int mIndex = TxtExpireType.SelectedIndex;
-            if (mIndex == 0)
+            if (TxtExpireType.SelectedIndex == 0)
             {
                 TxtExpireDate.Enabled = false;
                 TxtExpireType.Text = "N";
@@ -395,10 +390,10 @@ namespace SolvoRio.Manifest_System
                         drc = dr[0];
                     }
                 }
-                drc["LoginID"] = UserAccountField.LoginID.Trim().ToString();
-                drc["Name"] = UserAccountField.Name.Trim().ToString();
-                drc["Position"] = UserAccountField.Position.Trim().ToString();
-                drc["Account_Type"] = UserAccountField.AccountType.Trim().ToString();
+                drc["LoginID"] = UserAccountField.LoginID.Trim();
+                drc["Name"] = UserAccountField.Name.Trim();
+                drc["Position"] = UserAccountField.Position.Trim();
+                drc["Account_Type"] = UserAccountField.AccountType.Trim();
                 if (FormEntryMode == "NEW" || UserAccountField.Password.Trim() != drc["Password"].ToString().Trim())
                 {
                     drc["Password"] = HashPassword(UserAccountField.Password.Trim());
@@ -477,17 +472,17 @@ namespace SolvoRio.Manifest_System
                 case "ACCESS":
                     OleDbCommand mAccessInsertCmd = new OleDbCommand();
                     mAccessInsertCmd.CommandText = "INSERT INTO " + sTableName + " ([LoginID], [Name], [Position], [Account_Type], [Password], [Expire_Type], [Expire_Date]) VALUES (@LoginID, @Name,   @Position, @Account_Type, @Password,  @Expire_Type, @Expire_Date)";
-                    SetAccessCmdParameter_Payment(ref mAccessInsertCmd);
+                    SetAccessCmdParameter(ref mAccessInsertCmd);
                     DB_AccessAdapter.InsertCommand = mAccessInsertCmd;
 
                     OleDbCommand mAccessUpdateCmd = new OleDbCommand();
                     mAccessUpdateCmd.CommandText = "UPDATE " + sTableName + " SET [LoginID]=@LoginID, [Name]=@Name, [Position]=@Position, [Account_Type]=@Account_Type,  [Password] =@Password,[Expire_Type] =@Expire_Type,  [Expire_Date] =@Expire_Date  WHERE (LoginID = @OriginalLoginID) ";
-                    SetAccessCmdParameter_Payment(ref mAccessUpdateCmd);
+                    SetAccessCmdParameter(ref mAccessUpdateCmd);
                     DB_AccessAdapter.UpdateCommand = mAccessUpdateCmd;
 
                     OleDbCommand mAccessDeleteCmd = new OleDbCommand();
                     mAccessDeleteCmd.CommandText = "DELETE FROM " + sTableName + " WHERE (LoginID = @OriginalLoginID) ";
-                    SetAccessCmdParameter_Payment(ref mAccessDeleteCmd);
+                    SetAccessCmdParameter(ref mAccessDeleteCmd);
                     DB_AccessAdapter.DeleteCommand = mAccessDeleteCmd;
                     break;
             }
@@ -508,7 +503,7 @@ namespace SolvoRio.Manifest_System
             cmd.Parameters.Add(new SqlParameter("@OriginalLoginID", SqlDbType.Char, 10, "LoginID"));
         }
 
-        private void SetAccessCmdParameter_Payment(ref OleDbCommand cmd)
+        private void SetAccessCmdParameter(ref OleDbCommand cmd)
         {
             cmd.Parameters.Clear();
             cmd.Connection = DBConnect.AccessConnection;
@@ -533,7 +528,7 @@ namespace SolvoRio.Manifest_System
             return BitConverter.ToString(salt).Replace("-", "") + BitConverter.ToString(hash).Replace("-", "");
         }
 
-        private void DeleteRecord(string BCode)
+        private void DeleteRecord(string sLoginID)
         {
             DataRow[] dr;
             DataRow drc;
@@ -578,10 +573,8 @@ namespace SolvoRio.Manifest_System
 
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            string mCol = "";
             if (e.RowHandle < 0) return;
-            mCol = e.Column.Name.ToUpper();
-            switch (mCol)
+            switch (e.Column.Name.ToUpper())
             {
                 case "GRIDACCOUNTTYPE":
                     e.DisplayText = GetArrayValue.ScanUserLevel(e.Value.ToString().ToUpper());
@@ -604,12 +597,12 @@ namespace SolvoRio.Manifest_System
             DataRow _drc = tgrdvwUserList.GetDataRow(hitInfo.RowHandle);
             GetUserAccountData(_drc);
             SaveToInputFields();
-            SetBackGroundColor();
+            SetForeGroundColor();
         }
 
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            int rowIndex = Convert.ToInt32(this.gridView1.FocusedRowHandle);
+            int rowIndex = this.gridView1.FocusedRowHandle;
             DataRow drc;
             if (this.mPointer.Length > 0)
             {
@@ -628,10 +621,9 @@ namespace SolvoRio.Manifest_System
                 mPointer[0] = rowIndex;
             }
             
-            DataRow _drc1 = this.gridView1.GetDataRow(rowIndex);
-            GetUserAccountData(_drc1);
+            GetUserAccountData(this.gridView1.GetDataRow(rowIndex));
             SaveToInputFields();
-            SetBackGroundColor();
+            SetForeGroundColor();
         }
 
         private string GetExpireType(string mTrxValue)
@@ -648,10 +640,10 @@ namespace SolvoRio.Manifest_System
             return mRetVal;
         }
 
-        private string GetExpireDate(int mTrxValue, string mTrxDate)
+        private string GetExpireDate(int rowHandle, string mTrxDate)
         {
             string mRetVal = "";
-            string mType = this.gridView1.GetRowCellValue(mTrxValue, "Expire_Type").ToString();
+            string mType = this.gridView1.GetRowCellValue(rowHandle, "Expire_Type").ToString();
             if (mType == "O")
             {
                 mRetVal = Convert.ToDateTime(mTrxDate).ToShortDateString();
