@@ -249,19 +249,15 @@ namespace SolvoRio.Manifest_System.EntriesModule
         public Entity_FieldName GetRecord_BLItems(Entity_FieldName BLItem_Info, DataSet DBDataset)
         {
             string ls_SQL = "";
-            DataRow dr = null;
 
             this.DBTableName = "BL_ITEMS";
-            Entity_FieldName ls_Name = new Entity_FieldName();
-
-            ls_Name = Init_FieldName();
+            Entity_FieldName ls_Name = Init_FieldName();
 
             ls_SQL = "BRANCH = '" + QuoteEscape(BLItem_Info.Branch) + "' AND JOB_NO = '" + QuoteEscape(BLItem_Info.Job_No) + "'";
             DataRow[] drFound = DBDataset.Tables[this.DBTableName].Select(ls_SQL);
             if (drFound.Length > 0)
             {
-                dr = drFound[0];
-                ls_Name = UpdateFieldName_BL(dr);
+                ls_Name = UpdateFieldName_BL(drFound[0]);
             }
 
             return ls_Name;
@@ -304,8 +300,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
                     DataRow[] foundRow = this.DBDataset.Tables[this.DBTableName].Select(ls_SQL);
                     if (foundRow.Length > 0)
                     {
-                        dr = foundRow[0];
-                        SaveTableRow_BLItems(dr, BLItems_Info);
+                        SaveTableRow_BLItems(foundRow[0], BLItems_Info);
                     }
                 }
 

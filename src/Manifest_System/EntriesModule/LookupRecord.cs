@@ -120,8 +120,7 @@ namespace SolvoRio.Manifest_System.EntriesModule
         {
             static private void SetColumn(string cName, string cField, int cWidth, ref DevExpress.XtraEditors.LookUpEdit txtInput)
             {
-                LookUpColumnInfo dv = new LookUpColumnInfo(cField, cName, cWidth);
-                txtInput.Properties.Columns.Add(dv);
+                txtInput.Properties.Columns.Add(new LookUpColumnInfo(cField, cName, cWidth));
             }
 
             public static void ISOPort(DevExpress.XtraEditors.LookUpEdit mInputText, DataTable dtTable)
@@ -410,12 +409,10 @@ namespace SolvoRio.Manifest_System.EntriesModule
         private bool AssignHeaderRecord(DataSet InputTable, DataTable OutputTable)
         {
             bool ReturnValue = false;
-            int iCnt = 0;
             try
             {
                 foreach (DataRow eachInputTable in InputTable.Tables[OutputTable.TableName].Rows)
                 {
-                    iCnt++;
                     DataRow myRow = OutputTable.NewRow();
                     myRow["BOOKING_NO"] = "";
                     myRow["REF_NO"] = "";
@@ -514,12 +511,10 @@ namespace SolvoRio.Manifest_System.EntriesModule
         private bool AssignManifestRecord(DataSet InputTable, DataTable OutputTable)
         {
             bool ReturnValue = false;
-            int iCnt = 0;
             try
             {
                 foreach (DataRow eachInputTable in InputTable.Tables[OutputTable.TableName].Rows)
                 {
-                    iCnt++;
                     DataRow myRow = OutputTable.NewRow();
 
                     myRow["JOB_NO"] = eachInputTable["JOB_NO"];

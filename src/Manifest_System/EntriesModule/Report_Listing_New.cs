@@ -9,7 +9,7 @@ using SolvoRio.Manifest_System.EntriesModule.Datasets;
 namespace SolvoRio.Manifest_System.EntriesModule
 {
     // The BLs of the Manifest entries, with their SCN and their names and descriptions from TableCenter; the ticked
-    // ones are previewed or printed as the document of the report job: MANIFEST, BL or ISD.
+    // ones are previewed or printed as the document that the form was opened for: MANIFEST, BL or ISD.
     public partial class Report_Listing_New : DevExpress.XtraEditors.XtraForm
     {
         private SQLHelper sql = new SQLHelper();
