@@ -495,7 +495,7 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         
         #region Typed DataRowChangeEvent
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class BL_HEADERRowChangeEvent : global::System.EventArgs {
@@ -526,7 +526,7 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class BL_ITEMSRowChangeEvent : global::System.EventArgs {
@@ -557,7 +557,7 @@ namespace SolvoRio.Manifest_System.EntriesModule.Datasets {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class MANIFESTRowChangeEvent : global::System.EventArgs {
