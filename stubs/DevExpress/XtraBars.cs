@@ -123,7 +123,6 @@ namespace DevExpress.XtraBars.Ribbon
     // The menu of the ribbon's application button (RibbonControl.ApplicationButtonDropDownControl).
     public class ApplicationMenu : Component, ISupportInitialize
     {
-        public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; } = "";
         public RibbonControl Ribbon { get; set; }
@@ -224,11 +223,11 @@ namespace DevExpress.XtraBars.Ribbon
             ToolStripItem view;
             if (item is BarSubItem sub)
             {
-                ToolStripDropDownItem drop = large ? new ToolStripDropDownButton() : (ToolStripDropDownItem)new ToolStripMenuItem();
+                ToolStripDropDownItem drop = large ? new ToolStripDropDownButton() : new ToolStripMenuItem();
                 foreach (LinkPersistInfo info in sub.LinksPersistInfo) AddLink(drop.DropDownItems, new BarItemLink(info.Item, false), false);
                 view = drop;
             }
-            else view = large ? new ToolStripButton() : (ToolStripItem)new ToolStripMenuItem();
+            else view = large ? new ToolStripButton() : new ToolStripMenuItem();
             view.Name = item.Name;
             if (large)
             {

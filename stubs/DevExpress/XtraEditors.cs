@@ -367,7 +367,7 @@ namespace DevExpress.XtraEditors
             string[] formats = Formats();
             if (formats.Length > 0 && DateTime.TryParseExact(text.Trim(), formats, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out DateTime exact))
                 return exact;
-            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out DateTime any) ? (object)any : null;
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out DateTime any) ? any : null;
         }
 
         void ShowValue()
@@ -606,7 +606,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         readonly List<Control> invalid = new List<Control>();
         ErrorProvider errors;
 
-        public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
 
         public void SetValidationRule(Control control, ValidationRuleBase rule)

@@ -77,7 +77,7 @@ namespace DevExpress.XtraGrid
             foreach (GridColumn column in View.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex))
             {
                 bool tick = column.ColumnEdit is RepositoryItemCheckEdit;
-                DataGridViewColumn shown = tick ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                DataGridViewColumn shown = tick ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 shown.Name = string.IsNullOrEmpty(column.Name) ? column.FieldName : column.Name;
                 shown.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
                 shown.Width = Math.Max(20, column.Width);
@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid
                 shown.Tag = column;
                 table.Columns.Add(shown);
             }
-            table.DataSource = (object)rows ?? dataSource;
+            table.DataSource = rows ?? dataSource;
         }
 
         void FormatCell(object sender, DataGridViewCellFormattingEventArgs e)

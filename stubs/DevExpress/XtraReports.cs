@@ -18,7 +18,6 @@ namespace DevExpress.XtraReports.UI
 {
     public class XRBinding
     {
-        public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
             PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember ?? ""; FormatString = formatString ?? "";
@@ -82,11 +81,8 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class ReportHeaderBand : Band { }
     public class PageHeaderBand : Band { }
     public class DetailBand : Band { }
-    public class ReportFooterBand : Band { }
-    public class PageFooterBand : Band { }
 
     public enum PageBreak { None, BeforeBandExceptFirstEntry }
 
@@ -123,7 +119,6 @@ namespace DevExpress.XtraReports.UI
             readonly GroupHeaderBand group;
             readonly DataRow[] rows;
             int next;
-            bool started, finished;
 
             public Pager(XtraReport report)
             {
@@ -135,13 +130,9 @@ namespace DevExpress.XtraReports.UI
             // Draws the next page into the area inside the margins; true when more pages follow.
             public bool Page(Graphics g, Rectangle area)
             {
-                DataRow first = rows.FirstOrDefault(), last = rows.LastOrDefault();
-                float y = area.Top, left = area.Left;
-                Band pageFooter = report.Band<PageFooterBand>(), detail = report.Band<DetailBand>();
-                float bottom = area.Bottom - (pageFooter?.HeightF ?? 0);
-                if (!started) y = report.Band<ReportHeaderBand>()?.Draw(g, left, y, report, first) ?? y;
-                started = true;
-                y = report.Band<PageHeaderBand>()?.Draw(g, left, y, report, next < rows.Length ? rows[next] : last) ?? y;
+                float y = area.Top, left = area.Left, bottom = area.Bottom;
+                Band detail = report.Band<DetailBand>();
+                y = report.Band<PageHeaderBand>()?.Draw(g, left, y, report, next < rows.Length ? rows[next] : rows.LastOrDefault()) ?? y;
                 bool empty = true;
                 while (detail != null && next < rows.Length)
                 {
@@ -154,17 +145,7 @@ namespace DevExpress.XtraReports.UI
                     empty = false;
                 }
                 if (detail == null) next = rows.Length;
-                if (next >= rows.Length && !finished)
-                {
-                    Band footer = report.Band<ReportFooterBand>();
-                    if (footer == null || empty || y + footer.HeightF <= bottom)
-                    {
-                        footer?.Draw(g, left, y, report, last);
-                        finished = true;
-                    }
-                }
-                pageFooter?.Draw(g, left, bottom, report, next > 0 ? rows[next - 1] : first);
-                return !finished;
+                return next < rows.Length;
             }
         }
 
@@ -180,12 +161,6 @@ namespace DevExpress.XtraReports.UI
 
         // Shows the pages in a preview window (not modal).
         public void ShowPreview() => PreviewForm().Show();
-
-        // Shows the pages in a modal preview window.
-        public void ShowPreviewDialog()
-        {
-            using (Form preview = PreviewForm()) preview.ShowDialog();
-        }
 
         public void Print() => Print(PrinterName);
 

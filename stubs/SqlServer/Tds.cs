@@ -117,7 +117,7 @@ sealed class TdsWriter
             case 0x6F:
                 if (isNull) { U8(0); break; }
                 var dt = v is DateTimeOffset o ? o.DateTime : Convert.ToDateTime(v);
-                int days = (int)(dt.Date - new DateTime(1900, 1, 1)).TotalDays;
+                int days = (int)(dt.Date - TdsReader.Epoch1900).TotalDays;
                 long ticks = (dt.TimeOfDay.Ticks * 3 + 50000) / 100000; // 1/300 s
                 if (ticks >= 25920000) { days++; ticks = 0; }
                 U8(8); U32(days); U32(ticks);
@@ -170,7 +170,7 @@ sealed class TdsReader
     public string Chars(int n) { var s = Encoding.Unicode.GetString(d, Pos, 2 * n); Pos += 2 * n; return s; }
     public string BVarChar() => Chars(U8());
 
-    static readonly DateTime Epoch1900 = new(1900, 1, 1);
+    internal static readonly DateTime Epoch1900 = new(1900, 1, 1);
 
     /// <summary>Reads one parameter's TYPE_INFO and value; returns the value (DBNull for NULL) and its Npgsql type.</summary>
     public (object Value, NpgsqlDbType Type) Param()
@@ -227,9 +227,9 @@ sealed class TdsReader
                 int scale = U8(), n = U8();
                 var type = t == 0x29 ? NpgsqlDbType.Time : NpgsqlDbType.Timestamp;
                 if (n == 0) return (DBNull.Value, type);
-                int tl = n - (t == 0x29 ? 0 : 3) - (t == 0x2B ? 2 : 0);
+                int timeLength = n - (t == 0x29 ? 0 : 3) - (t == 0x2B ? 2 : 0);
                 ulong units = 0;
-                for (int i = 0; i < tl; i++) units |= (ulong)U8() << (8 * i);
+                for (int i = 0; i < timeLength; i++) units |= (ulong)U8() << (8 * i);
                 var time = TimeSpan.FromTicks((long)(units * (ulong)Math.Pow(10, 7 - scale)));
                 if (t == 0x29) return (time, type);
                 var dt = Date3() + time;
