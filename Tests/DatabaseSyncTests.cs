@@ -30,11 +30,11 @@ namespace Tests
                 string status = null;
                 Ui.InDialog<Database_Sync>(() => Ui.Open(main, "barButtonItem_DBSync"), dialog =>
                 {
-                    DataTable rows = Ui.Listed(dialog, "gridTableListing");
-                    listed = rows.Rows.Cast<DataRow>().Select(r => r["Catalog"] + "." + r["Table_Name"]).ToArray();
+                    DataTable table = Ui.Listed(dialog, "gridTableListing");
+                    listed = table.Rows.Cast<DataRow>().Select(r => r["Catalog"] + "." + r["Table_Name"]).ToArray();
                     Ui.Messages.Clear();
                     Ui.Click(dialog, "btnSave");
-                    after = rows.Rows.Cast<DataRow>().Select(r => r["Table_Name"].ToString()).ToArray();
+                    after = table.Rows.Cast<DataRow>().Select(r => r["Table_Name"].ToString()).ToArray();
                     status = Ui.Find<LabelControl>(dialog, "lblStatus").Text;
                 });
                 Assert.Equal(new[] { "MANIFEST_CD.SYSTEM_VERSION", "TABLECENTER.UserAccount" }, listed);

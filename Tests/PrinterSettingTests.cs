@@ -13,7 +13,7 @@ namespace Tests
     public class PrinterSettingTests
     {
         static readonly string[] Names = { "PrinterName", "MarginLeft", "MarginRight", "MarginTop", "MarginBottom" };
-        static readonly string[] Margins = { "TxtMarginLeft", "TxtMarginRight", "TxtMarginTop", "TxtMarginBottom" };
+        static readonly string[] MarginBoxes = { "TxtMarginLeft", "TxtMarginRight", "TxtMarginTop", "TxtMarginBottom" };
 
         // the program's user settings (under Mono: a user.config below ~/.local/share, apart from the program's own
         // when run from the tests); Reload reads them from that file again, as the program does when it starts
@@ -41,7 +41,7 @@ namespace Tests
                         printers.SelectedIndex = printers.Properties.Items.Count - 1;
                         printer = printers.Text;
                         Assert.Equal("PDF", printer);
-                        for (int i = 0; i < 4; i++) Ui.Find<TextEdit>(dialog, Margins[i]).Text = (11 * (i + 1)).ToString();
+                        for (int i = 0; i < MarginBoxes.Length; i++) Ui.Find<TextEdit>(dialog, MarginBoxes[i]).Text = (11 * (i + 1)).ToString();
                         Ui.Find<TextEdit>(dialog, "TxtMarginTop").Text = "1/2";
                         Ui.Answer("OK");
                         Ui.Click(dialog, "btnSave");
@@ -54,7 +54,7 @@ namespace Tests
                     Settings.Reload();
                     Assert.Equal(new object[] { printer, 11, 22, 33, 44 }, Names.Select(n => Settings[n]).ToArray());
                     string[] shown = null;
-                    InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(Margins).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
+                    InDialog(main, dialog => shown = new[] { "cmbPrinter" }.Concat(MarginBoxes).Select(n => Ui.Find<TextEdit>(dialog, n).Text).ToArray());
                     Assert.Equal(new[] { printer, "11", "22", "33", "44" }, shown);
 
                     // the report prints with them

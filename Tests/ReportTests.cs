@@ -133,7 +133,7 @@ namespace Tests
             }
         }
 
-        static string printed;
+        static string lastPdf;
 
         // prints the ticked BLs of a report and returns the text of each page that reaches the printer
         static string[] PrintedPages(string itemName, params string[] jobs)
@@ -148,8 +148,8 @@ namespace Tests
                 Assert.Empty(Previews());
             });
             for (int wait = 0; wait < 600 && (Printed().Length == before.Length || Run("lpstat", "-o") != ""); wait++) Thread.Sleep(100);
-            string pdf = printed = Assert.Single(Printed().Except(before));
-            string[] pages = Run("pdftotext", "-layout \"" + pdf + "\" -").Split('\f');
+            lastPdf = Assert.Single(Printed().Except(before));
+            string[] pages = Run("pdftotext", "-layout \"" + lastPdf + "\" -").Split('\f');
             return pages.Take(pages.Length - 1).Select(page => Regex.Replace(page, @"\s+", " ")).ToArray();
         }
 
@@ -173,7 +173,7 @@ namespace Tests
             Assert.DoesNotContain("RPTSCN2", pages[0]);
             Assert.DoesNotContain("OBL-RPT-1", pages[1]);
             // page 2 is drawn at the scale and place of page 1: the title's box is the same on both
-            string[] titles = Run("pdftotext", "-bbox \"" + printed + "\" -").Split(new[] { "<page " }, StringSplitOptions.None).Skip(1)
+            string[] titles = Run("pdftotext", "-bbox \"" + lastPdf + "\" -").Split(new[] { "<page " }, StringSplitOptions.None).Skip(1)
                 .Select(page => Regex.Match(page, "<word ([^>]*)>MANIFEST</word>").Groups[1].Value).ToArray();
             Assert.NotEqual("", titles[0]);
             Assert.Equal(titles[0], titles[1]);

@@ -9,10 +9,10 @@ namespace Tests
     public static class CodeTable
     {
         // adds (with the extra fields typed too), edits and deletes a record, checking the table after each step
-        public static void AddEditDelete(Form form, string table, string kind, string code,
+        public static void AddEditDelete(Form form, string table, string condition, string code,
             string codeField = "CODE", string descField = "DESCRIPTION", params (string, string)[] extra)
         {
-            string key = kind + codeField + " = '" + code + "'";
+            string key = condition + codeField + " = '" + code + "'";
             Ui.Enter(form, "btnNew", new[] { ("TxtCode", code), ("TxtDesc", "FIRST") }.Concat(extra).ToArray());
             Assert.Equal(1, Ui.Count("TableDB", table, key + " AND " + descField + " = 'FIRST' AND LAST_UPDATE IS NOT NULL"));
             Ui.ClickCell(form, "gridListing", Ui.RowOf(form, "gridListing", codeField, code));
@@ -36,7 +36,7 @@ namespace Tests
         [InlineData("barButtonItem_RespCode", "Responses Code", "RESCODE", "SYSTEM = 'SMK' AND ", 10)]
         [InlineData("barButtonItem_CargoClass", "Cargo Class Maintenance", "COMMONPARA", "TYPE = 'CC' AND ", 10)]
         [InlineData("barButtonItem_Conference", "Conference/Consortium Maintenance", "COMMONPARA", "TYPE = 'COF' AND ", 10)]
-        public void CodeIsAddedEditedAndDeletedFromTheRibbon(string item, string caption, string table, string kind, int codeLength)
+        public void CodeIsAddedEditedAndDeletedFromTheRibbon(string item, string caption, string table, string condition, int codeLength)
         {
             Ui.Run(() =>
             {
@@ -44,7 +44,7 @@ namespace Tests
                 Assert.Equal(caption, form.Text);
                 Assert.Equal(caption, Ui.Find<GroupControl>(form, "ListGroup").Text);
                 Assert.Equal(codeLength, Ui.Find<TextEdit>(form, "TxtCode").Properties.MaxLength);
-                CodeTable.AddEditDelete(form, table, kind, "T1");
+                CodeTable.AddEditDelete(form, table, condition, "T1");
             });
         }
 

@@ -21,7 +21,7 @@ namespace Tests
     // ribbon clicks, controls found by name, and message boxes answered by pressing their buttons.
     public static class Ui
     {
-        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         static readonly Queue<string> answers = new Queue<string>();
         // the texts of the message boxes shown since the test began
         public static readonly List<string> Messages = new List<string>();
@@ -33,7 +33,7 @@ namespace Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += delegate { AnswerMessageBox(); };
                 timer.Start();
-                foreach (Action action in work.GetConsumingEnumerable()) action();
+                foreach (Action action in queue.GetConsumingEnumerable()) action();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -44,7 +44,7 @@ namespace Tests
         {
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
-            work.Add(() =>
+            queue.Add(() =>
             {
                 answers.Clear();
                 Messages.Clear();
